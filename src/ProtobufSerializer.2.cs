@@ -1,3 +1,4 @@
+namespace ProtoBuf.Meta;
 public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>

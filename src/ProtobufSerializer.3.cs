@@ -5,6 +5,7 @@ using ProtoBuf.Meta;
 using System;
 using ProtoBuf;
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
+namespace ProtoBuf.Meta;
 public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 {
     private static void WritedevelopPetSkillRequest(global::pomelo.area.developPetSkillRequest a, global::ProtoBuf.ProtoWriter b)
@@ -19,7 +20,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         {
             // The header packs the field number and wire type as (1 << 3) | 0, which is the single
             // byte 0x08. A pet_pos of 5 is therefore sent as 08 05.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
             // A negative Int32 is sign-extended and takes ten varint bytes. For example, -1 is
             // sent as 08 FF FF FF FF FF FF FF FF FF 01.
             global::ProtoBuf.ProtoWriter.WriteInt32(f, b);
@@ -27,13 +28,13 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         int g = a.@skill_pos;
         if (g != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(g, b);
         }
         int h = a.@skill_item;
         if (h != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(h, b);
         }
         // Unknown fields captured on read are re-emitted last, so a message passed through this
@@ -92,7 +93,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         // s2c_code has no default check, so it is always sent, even when 0. A reader can therefore
         // tell "code 0" from "field absent".
         int i = a.@s2c_code;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(i, b);
         string j = a.@s2c_msg;
         // A null string and an empty string are both left off the wire. After a round trip they
@@ -108,19 +109,19 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         int k = a.@cur_exp;
         if (k != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(k, b);
         }
         int l = a.@max_exp;
         if (l != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(l, b);
         }
         int m = a.@cur_level;
         if (m != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(m, b);
         }
         string n = a.@next_level_desc;
@@ -209,7 +210,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         int f = a.@type;
         if (f != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(f, b);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
@@ -240,13 +241,13 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         int i = a.@get_money;
         if (i != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(i, b);
         }
         int j = a.@ap_value;
         if (j != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(j, b);
         }
         // A null list writes nothing, and so does an empty list. The reader cannot tell the two
@@ -422,7 +423,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         // The code is always sent, even when it is 0. The remaining counts are sent only when they
         // are non-zero.
         int i = a.@s2c_code;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(i, b);
         string j = a.@s2c_msg;
         if (j == null) { }
@@ -435,19 +436,19 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         int k = a.@dice_count;
         if (k != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(k, b);
         }
         int l = a.@fix_count;
         if (l != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(l, b);
         }
         int m = a.@reset_count;
         if (m != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(m, b);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
@@ -507,7 +508,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         // taskId has no default check, so field 1 is always sent, even for task 0. The header byte
         // is 0x08; for example, task 7 is sent as 08 07.
         int i = a.@taskId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(i, b);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
@@ -537,7 +538,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     {
         if ((object)((object)a).GetType() != (object)typeof(global::pomelo.area.EndExploreTaskResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.EndExploreTaskResponse), ((object)a).GetType());
         int i = a.@s2c_code;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(i, b);
         string j = a.@s2c_msg;
         if (j == null) { }
@@ -550,7 +551,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         int k = a.@interrupt;
         if (k != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(k, b);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
@@ -615,7 +616,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         if ((object)((object)a).GetType() != (object)typeof(global::pomelo.area.EndMoveResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.EndMoveResponse), ((object)a).GetType());
         // The result code is always sent, even when it is 0.
         int i = a.@s2c_code;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(i, b);
         string j = a.@s2c_msg;
         // A null or empty message text produces no field 2.

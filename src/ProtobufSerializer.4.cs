@@ -5,6 +5,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using pomelo.area;
 
+namespace ProtoBuf.Meta;
 public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Reads fields until ReadFieldHeader returns 0, which marks the end of this message or

@@ -3,6 +3,7 @@ using ProtoBuf.Meta;
 using System;
 using System.Collections.Generic;
 
+namespace ProtoBuf.Meta;
 public sealed partial class ProtobufSerializer : TypeModel
 {
     private static pomelo.area.mokuDungeonFinishResponse ReadmokuDungeonFinishResponse(pomelo.area.mokuDungeonFinishResponse pomelo_area_mokuDungeonFinishResponse, ProtoReader reader)

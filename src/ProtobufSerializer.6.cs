@@ -1,6 +1,7 @@
 using System;
 using ProtoBuf.Meta;
 
+namespace ProtoBuf.Meta;
 public sealed partial class ProtobufSerializer : TypeModel
 {
     private static void WriteStartPush(pomelo.area.StartPush a, ProtoBuf.ProtoWriter b)
@@ -820,6 +821,135 @@ public sealed partial class ProtobufSerializer : TypeModel
             pomelo.area.SubmitTaskItemResponse j = new pomelo.area.SubmitTaskItemResponse();
             ProtoBuf.ProtoReader.NoteObject(j, b);
             a = j;
+        }
+        return a;
+    }
+
+    // The nested messages below have no known fields: like StartPush, every field they hold is
+    // kept as extension data, so their bytes pass through a read and a write unchanged.
+    private static void WritePrizeList(pomelo.item.PrizeList a, ProtoBuf.ProtoWriter b)
+    {
+        if (a.GetType() != typeof(pomelo.item.PrizeList)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.item.PrizeList), a.GetType());
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+    }
+
+    private static pomelo.item.PrizeList ReadPrizeList(pomelo.item.PrizeList a, ProtoBuf.ProtoReader b)
+    {
+        int c;
+        while ((c = b.ReadFieldHeader()) > 0) {
+            if (a == null) {
+                pomelo.item.PrizeList d = new pomelo.item.PrizeList();
+                ProtoBuf.ProtoReader.NoteObject(d, b);
+                a = d;
+            }
+            b.AppendExtensionData(a);
+        }
+        if (a == null) {
+            pomelo.item.PrizeList f = new pomelo.item.PrizeList();
+            ProtoBuf.ProtoReader.NoteObject(f, b);
+            a = f;
+        }
+        return a;
+    }
+
+    private static void WriteItemDetailInfoNew(pomelo.item.ItemDetailInfoNew a, ProtoBuf.ProtoWriter b)
+    {
+        if (a.GetType() != typeof(pomelo.item.ItemDetailInfoNew)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.item.ItemDetailInfoNew), a.GetType());
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+    }
+
+    private static pomelo.item.ItemDetailInfoNew ReadItemDetailInfoNew(pomelo.item.ItemDetailInfoNew a, ProtoBuf.ProtoReader b)
+    {
+        int c;
+        while ((c = b.ReadFieldHeader()) > 0) {
+            if (a == null) {
+                pomelo.item.ItemDetailInfoNew d = new pomelo.item.ItemDetailInfoNew();
+                ProtoBuf.ProtoReader.NoteObject(d, b);
+                a = d;
+            }
+            b.AppendExtensionData(a);
+        }
+        if (a == null) {
+            pomelo.item.ItemDetailInfoNew f = new pomelo.item.ItemDetailInfoNew();
+            ProtoBuf.ProtoReader.NoteObject(f, b);
+            a = f;
+        }
+        return a;
+    }
+
+    private static void WriteteamDungeonNewInfo(pomelo.area.teamDungeonNewInfo a, ProtoBuf.ProtoWriter b)
+    {
+        if (a.GetType() != typeof(pomelo.area.teamDungeonNewInfo)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.teamDungeonNewInfo), a.GetType());
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+    }
+
+    private static pomelo.area.teamDungeonNewInfo ReadteamDungeonNewInfo(pomelo.area.teamDungeonNewInfo a, ProtoBuf.ProtoReader b)
+    {
+        int c;
+        while ((c = b.ReadFieldHeader()) > 0) {
+            if (a == null) {
+                pomelo.area.teamDungeonNewInfo d = new pomelo.area.teamDungeonNewInfo();
+                ProtoBuf.ProtoReader.NoteObject(d, b);
+                a = d;
+            }
+            b.AppendExtensionData(a);
+        }
+        if (a == null) {
+            pomelo.area.teamDungeonNewInfo f = new pomelo.area.teamDungeonNewInfo();
+            ProtoBuf.ProtoReader.NoteObject(f, b);
+            a = f;
+        }
+        return a;
+    }
+
+    private static void WritePlayerDeviceInfoP(pomelo.area.PlayerDeviceInfoP a, ProtoBuf.ProtoWriter b)
+    {
+        if (a.GetType() != typeof(pomelo.area.PlayerDeviceInfoP)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.PlayerDeviceInfoP), a.GetType());
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+    }
+
+    private static pomelo.area.PlayerDeviceInfoP ReadPlayerDeviceInfoP(pomelo.area.PlayerDeviceInfoP a, ProtoBuf.ProtoReader b)
+    {
+        int c;
+        while ((c = b.ReadFieldHeader()) > 0) {
+            if (a == null) {
+                pomelo.area.PlayerDeviceInfoP d = new pomelo.area.PlayerDeviceInfoP();
+                ProtoBuf.ProtoReader.NoteObject(d, b);
+                a = d;
+            }
+            b.AppendExtensionData(a);
+        }
+        if (a == null) {
+            pomelo.area.PlayerDeviceInfoP f = new pomelo.area.PlayerDeviceInfoP();
+            ProtoBuf.ProtoReader.NoteObject(f, b);
+            a = f;
+        }
+        return a;
+    }
+
+    private static pomelo.area.mokuDemageData ReadmokuDemageData(pomelo.area.mokuDemageData a, ProtoBuf.ProtoReader b)
+    {
+        int c;
+        while ((c = b.ReadFieldHeader()) > 0) {
+            if (a == null) {
+                pomelo.area.mokuDemageData d = new pomelo.area.mokuDemageData();
+                ProtoBuf.ProtoReader.NoteObject(d, b);
+                a = d;
+            }
+            b.AppendExtensionData(a);
+        }
+        if (a == null) {
+            pomelo.area.mokuDemageData f = new pomelo.area.mokuDemageData();
+            ProtoBuf.ProtoReader.NoteObject(f, b);
+            a = f;
         }
         return a;
     }

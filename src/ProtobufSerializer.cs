@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
+namespace ProtoBuf.Meta;
 public sealed partial class ProtobufSerializer : TypeModel {
     private static void WriteCheckExploreResponse(global::pomelo.area.CheckExploreResponse obj, ProtoWriter writer){
   // Only the exact type is accepted, because this writer knows only this type's fields; a subclass

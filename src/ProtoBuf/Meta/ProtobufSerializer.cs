@@ -35,6 +35,179 @@ namespace ProtoBuf.Meta
             knownTypes = ProtobufSerializer.CreateKnownTypes();
         }
         /// <summary>
+        /// The type table that the static constructor builds; a type's index in it is the key that
+        /// the switches below take.
+        /// </summary>
+        static readonly System.Collections.Generic.Dictionary<System.Type, int> knownTypes;
+        /// <summary>
+        /// Gives the type's index in the table, or -1 for a type that it does not hold.
+        /// </summary>
+        protected override int GetKeyImpl(System.Type key)
+        {
+            int index;
+            return knownTypes.TryGetValue(key, out index) ? index : -1;
+        }
+        /// <summary>
+        /// Writes a message by its key. A type that has no writer writes nothing.
+        /// </summary>
+        protected override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest)
+        {
+            switch (key)
+            {
+                case 58: ProtobufSerializer.WriteCheckExploreResponse((CheckExploreResponse) value, dest); return;
+                case 59: ProtobufSerializer.WriteClientInfoP((ClientInfoP) value, dest); return;
+                case 60: ProtobufSerializer.WriteCloseExploreRequest((CloseExploreRequest) value, dest); return;
+                case 61: ProtobufSerializer.WriteCloseExploreResponse((CloseExploreResponse) value, dest); return;
+                case 62: ProtobufSerializer.WriteCloseFriendResultPush((CloseFriendResultPush) value, dest); return;
+                case 63: ProtobufSerializer.WritecommonAwardPush((commonAwardPush) value, dest); return;
+                case 64: ProtobufSerializer.WriteCompleteFindItemTaskRequest((CompleteFindItemTaskRequest) value, dest); return;
+                case 65: ProtobufSerializer.WriteCompleteFindItemTaskResponse((CompleteFindItemTaskResponse) value, dest); return;
+                case 66: ProtobufSerializer.WriteCost((Cost) value, dest); return;
+                case 67: ProtobufSerializer.WritecreateMokuTeamRequest((createMokuTeamRequest) value, dest); return;
+                case 68: ProtobufSerializer.WritecreateMokuTeamResponse((createMokuTeamResponse) value, dest); return;
+                case 69: ProtobufSerializer.WriteDailyFundInfo((DailyFundInfo) value, dest); return;
+                case 70: ProtobufSerializer.WriteDeliveryTaskRequest((DeliveryTaskRequest) value, dest); return;
+                case 71: ProtobufSerializer.WriteDeliveryTaskResponse((DeliveryTaskResponse) value, dest); return;
+                case 72: ProtobufSerializer.WriteDelModuleListPush((DelModuleListPush) value, dest); return;
+                case 73: ProtobufSerializer.WritedelMokuTeamMem((delMokuTeamMem) value, dest); return;
+                case 74: ProtobufSerializer.WriteDelPetPush((DelPetPush) value, dest); return;
+                case 75: ProtobufSerializer.WriteDelPhotoRequest((DelPhotoRequest) value, dest); return;
+                case 76: ProtobufSerializer.WriteDelPhotoResponse((DelPhotoResponse) value, dest); return;
+                case 77: ProtobufSerializer.WritedemageData((demageData) value, dest); return;
+                case 78: ProtobufSerializer.WritedevelopPetSkillRequest((developPetSkillRequest) value, dest); return;
+                case 79: ProtobufSerializer.WritedevelopPetSkillResponse((developPetSkillResponse) value, dest); return;
+                case 80: ProtobufSerializer.WriteDiamondNotEnoughPush((DiamondNotEnoughPush) value, dest); return;
+                case 81: ProtobufSerializer.WritedungeonAwardStep((dungeonAwardStep) value, dest); return;
+                case 82: ProtobufSerializer.WritedungeonGroupData((dungeonGroupData) value, dest); return;
+                case 83: ProtobufSerializer.WritedungeonStart((dungeonStart) value, dest); return;
+                case 84: ProtobufSerializer.WriteEndEventRequest((EndEventRequest) value, dest); return;
+                case 85: ProtobufSerializer.WriteEndEventResponse((EndEventResponse) value, dest); return;
+                case 86: ProtobufSerializer.WriteEndExploreTaskRequest((EndExploreTaskRequest) value, dest); return;
+                case 87: ProtobufSerializer.WriteEndExploreTaskResponse((EndExploreTaskResponse) value, dest); return;
+                case 88: ProtobufSerializer.WriteEndMoveRequest((EndMoveRequest) value, dest); return;
+                case 89: ProtobufSerializer.WriteEndMoveResponse((EndMoveResponse) value, dest); return;
+                case 90: ProtobufSerializer.WriteEnterBattleSceneRequest((EnterBattleSceneRequest) value, dest); return;
+                case 91: ProtobufSerializer.WriteEnterBattleSceneResponse((EnterBattleSceneResponse) value, dest); return;
+                case 92: ProtobufSerializer.WriteEnterFlagRequest((EnterFlagRequest) value, dest); return;
+                case 93: ProtobufSerializer.WriteEnterFlagResponse((EnterFlagResponse) value, dest); return;
+                case 94: ProtobufSerializer.WriteEnterGameRequest((EnterGameRequest) value, dest); return;
+                case 95: ProtobufSerializer.WriteEnterGameResponse((EnterGameResponse) value, dest); return;
+                case 96: ProtobufSerializer.WriteEnterPointsRequest((EnterPointsRequest) value, dest); return;
+                case 97: ProtobufSerializer.WriteEnterPointsResponse((EnterPointsResponse) value, dest); return;
+                case 98: ProtobufSerializer.WriteEnterPvPRequest((EnterPvPRequest) value, dest); return;
+                case 99: ProtobufSerializer.WriteEnterPvPResponse((EnterPvPResponse) value, dest); return;
+                case 100: ProtobufSerializer.WriteEnterSceneRequest((EnterSceneRequest) value, dest); return;
+                case 101: ProtobufSerializer.WriteEnterSceneResponse((EnterSceneResponse) value, dest); return;
+                case 102: ProtobufSerializer.WriteepicInitRequest((epicInitRequest) value, dest); return;
+                case 103: ProtobufSerializer.WriteepicInitResponse((epicInitResponse) value, dest); return;
+                case 299: ProtobufSerializer.WritemokuDungeonStart((mokuDungeonStart) value, dest); return;
+                case 300: ProtobufSerializer.WritemokuDungeonStartStepPush((mokuDungeonStartStepPush) value, dest); return;
+                case 301: ProtobufSerializer.WritemokuDungeonStepAwardPush((mokuDungeonStepAwardPush) value, dest); return;
+                case 302: ProtobufSerializer.WritemokuFirstPassAward((mokuFirstPassAward) value, dest); return;
+                case 303: ProtobufSerializer.WritemokuMemFightInfo((mokuMemFightInfo) value, dest); return;
+                case 304: ProtobufSerializer.WritemokuMemInfo((mokuMemInfo) value, dest); return;
+                case 305: ProtobufSerializer.WritemokuMonsterDropPush((mokuMonsterDropPush) value, dest); return;
+                case 387: ProtobufSerializer.WritePlayerDeviceInfoP((PlayerDeviceInfoP) value, dest); return;
+                case 553: ProtobufSerializer.WriteStartPush((StartPush) value, dest); return;
+                case 554: ProtobufSerializer.WriteStartRequest((StartRequest) value, dest); return;
+                case 555: ProtobufSerializer.WriteStartResponse((StartResponse) value, dest); return;
+                case 556: ProtobufSerializer.WriteStartUseItemRequest((StartUseItemRequest) value, dest); return;
+                case 557: ProtobufSerializer.WriteStartUseItemResponse((StartUseItemResponse) value, dest); return;
+                case 558: ProtobufSerializer.WritestepAwardInfoRequest((stepAwardInfoRequest) value, dest); return;
+                case 559: ProtobufSerializer.WritestepAwardInfoResponse((stepAwardInfoResponse) value, dest); return;
+                case 560: ProtobufSerializer.WriteStopUseItemRequest((StopUseItemRequest) value, dest); return;
+                case 561: ProtobufSerializer.WriteStopUseItemResponse((StopUseItemResponse) value, dest); return;
+                case 562: ProtobufSerializer.WriteSubmitMainTaskItemRequest((SubmitMainTaskItemRequest) value, dest); return;
+                case 563: ProtobufSerializer.WriteSubmitMainTaskItemResponse((SubmitMainTaskItemResponse) value, dest); return;
+                case 564: ProtobufSerializer.WriteSubmitTaskItemRequest((SubmitTaskItemRequest) value, dest); return;
+                case 565: ProtobufSerializer.WriteSubmitTaskItemResponse((SubmitTaskItemResponse) value, dest); return;
+                case 577: ProtobufSerializer.WriteteamDungeonNewInfo((teamDungeonNewInfo) value, dest); return;
+                case 658: ProtobufSerializer.WriteItemDetailInfoNew((ItemDetailInfoNew) value, dest); return;
+                case 666: ProtobufSerializer.WritePrizeList((PrizeList) value, dest); return;
+            }
+        }
+        /// <summary>
+        /// Reads a message by its key into value, or into a new instance when value is null. A type
+        /// that has no reader gives null.
+        /// </summary>
+        protected override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
+        {
+            switch (key)
+            {
+                case 58: return ProtobufSerializer.ReadCheckExploreResponse((CheckExploreResponse) value, source);
+                case 59: return ProtobufSerializer.ReadClientInfoP((ClientInfoP) value, source);
+                case 60: return ProtobufSerializer.ReadCloseExploreRequest((CloseExploreRequest) value, source);
+                case 61: return ProtobufSerializer.ReadCloseExploreResponse((CloseExploreResponse) value, source);
+                case 62: return ProtobufSerializer.ReadCloseFriendResultPush((CloseFriendResultPush) value, source);
+                case 63: return ProtobufSerializer.ReadcommonAwardPush((commonAwardPush) value, source);
+                case 64: return ProtobufSerializer.ReadCompleteFindItemTaskRequest((CompleteFindItemTaskRequest) value, source);
+                case 65: return ProtobufSerializer.ReadCompleteFindItemTaskResponse((CompleteFindItemTaskResponse) value, source);
+                case 66: return ProtobufSerializer.ReadCost((Cost) value, source);
+                case 67: return ProtobufSerializer.ReadcreateMokuTeamRequest((createMokuTeamRequest) value, source);
+                case 68: return ProtobufSerializer.ReadcreateMokuTeamResponse((createMokuTeamResponse) value, source);
+                case 69: return ProtobufSerializer.ReadDailyFundInfo((DailyFundInfo) value, source);
+                case 70: return ProtobufSerializer.ReadDeliveryTaskRequest((DeliveryTaskRequest) value, source);
+                case 71: return ProtobufSerializer.ReadDeliveryTaskResponse((DeliveryTaskResponse) value, source);
+                case 72: return ProtobufSerializer.ReadDelModuleListPush((DelModuleListPush) value, source);
+                case 73: return ProtobufSerializer.ReaddelMokuTeamMem((delMokuTeamMem) value, source);
+                case 74: return ProtobufSerializer.ReadDelPetPush((DelPetPush) value, source);
+                case 75: return ProtobufSerializer.ReadDelPhotoRequest((DelPhotoRequest) value, source);
+                case 76: return ProtobufSerializer.ReadDelPhotoResponse((DelPhotoResponse) value, source);
+                case 77: return ProtobufSerializer.ReaddemageData((demageData) value, source);
+                case 78: return ProtobufSerializer.ReaddevelopPetSkillRequest((developPetSkillRequest) value, source);
+                case 79: return ProtobufSerializer.ReaddevelopPetSkillResponse((developPetSkillResponse) value, source);
+                case 80: return ProtobufSerializer.ReadDiamondNotEnoughPush((DiamondNotEnoughPush) value, source);
+                case 81: return ProtobufSerializer.ReaddungeonAwardStep((dungeonAwardStep) value, source);
+                case 82: return ProtobufSerializer.ReaddungeonGroupData((dungeonGroupData) value, source);
+                case 83: return ProtobufSerializer.ReaddungeonStart((dungeonStart) value, source);
+                case 84: return ProtobufSerializer.ReadEndEventRequest((EndEventRequest) value, source);
+                case 85: return ProtobufSerializer.ReadEndEventResponse((EndEventResponse) value, source);
+                case 86: return ProtobufSerializer.ReadEndExploreTaskRequest((EndExploreTaskRequest) value, source);
+                case 87: return ProtobufSerializer.ReadEndExploreTaskResponse((EndExploreTaskResponse) value, source);
+                case 88: return ProtobufSerializer.ReadEndMoveRequest((EndMoveRequest) value, source);
+                case 89: return ProtobufSerializer.ReadEndMoveResponse((EndMoveResponse) value, source);
+                case 90: return ProtobufSerializer.ReadEnterBattleSceneRequest((EnterBattleSceneRequest) value, source);
+                case 91: return ProtobufSerializer.ReadEnterBattleSceneResponse((EnterBattleSceneResponse) value, source);
+                case 92: return ProtobufSerializer.ReadEnterFlagRequest((EnterFlagRequest) value, source);
+                case 93: return ProtobufSerializer.ReadEnterFlagResponse((EnterFlagResponse) value, source);
+                case 94: return ProtobufSerializer.ReadEnterGameRequest((EnterGameRequest) value, source);
+                case 95: return ProtobufSerializer.ReadEnterGameResponse((EnterGameResponse) value, source);
+                case 96: return ProtobufSerializer.ReadEnterPointsRequest((EnterPointsRequest) value, source);
+                case 97: return ProtobufSerializer.ReadEnterPointsResponse((EnterPointsResponse) value, source);
+                case 98: return ProtobufSerializer.ReadEnterPvPRequest((EnterPvPRequest) value, source);
+                case 99: return ProtobufSerializer.ReadEnterPvPResponse((EnterPvPResponse) value, source);
+                case 100: return ProtobufSerializer.ReadEnterSceneRequest((EnterSceneRequest) value, source);
+                case 101: return ProtobufSerializer.ReadEnterSceneResponse((EnterSceneResponse) value, source);
+                case 102: return ProtobufSerializer.ReadepicInitRequest((epicInitRequest) value, source);
+                case 294: return ProtobufSerializer.ReadmokuDemageData((mokuDemageData) value, source);
+                case 298: return ProtobufSerializer.ReadmokuDungeonFinishResponse((mokuDungeonFinishResponse) value, source);
+                case 299: return ProtobufSerializer.ReadmokuDungeonStart((mokuDungeonStart) value, source);
+                case 300: return ProtobufSerializer.ReadmokuDungeonStartStepPush((mokuDungeonStartStepPush) value, source);
+                case 301: return ProtobufSerializer.ReadmokuDungeonStepAwardPush((mokuDungeonStepAwardPush) value, source);
+                case 302: return ProtobufSerializer.ReadmokuFirstPassAward((mokuFirstPassAward) value, source);
+                case 303: return ProtobufSerializer.ReadmokuMemFightInfo((mokuMemFightInfo) value, source);
+                case 304: return ProtobufSerializer.ReadmokuMemInfo((mokuMemInfo) value, source);
+                case 387: return ProtobufSerializer.ReadPlayerDeviceInfoP((PlayerDeviceInfoP) value, source);
+                case 553: return ProtobufSerializer.ReadStartPush((StartPush) value, source);
+                case 554: return ProtobufSerializer.ReadStartRequest((StartRequest) value, source);
+                case 555: return ProtobufSerializer.ReadStartResponse((StartResponse) value, source);
+                case 556: return ProtobufSerializer.ReadStartUseItemRequest((StartUseItemRequest) value, source);
+                case 557: return ProtobufSerializer.ReadStartUseItemResponse((StartUseItemResponse) value, source);
+                case 558: return ProtobufSerializer.ReadstepAwardInfoRequest((stepAwardInfoRequest) value, source);
+                case 559: return ProtobufSerializer.ReadstepAwardInfoResponse((stepAwardInfoResponse) value, source);
+                case 560: return ProtobufSerializer.ReadStopUseItemRequest((StopUseItemRequest) value, source);
+                case 561: return ProtobufSerializer.ReadStopUseItemResponse((StopUseItemResponse) value, source);
+                case 562: return ProtobufSerializer.ReadSubmitMainTaskItemRequest((SubmitMainTaskItemRequest) value, source);
+                case 563: return ProtobufSerializer.ReadSubmitMainTaskItemResponse((SubmitMainTaskItemResponse) value, source);
+                case 564: return ProtobufSerializer.ReadSubmitTaskItemRequest((SubmitTaskItemRequest) value, source);
+                case 565: return ProtobufSerializer.ReadSubmitTaskItemResponse((SubmitTaskItemResponse) value, source);
+                case 577: return ProtobufSerializer.ReadteamDungeonNewInfo((teamDungeonNewInfo) value, source);
+                case 658: return ProtobufSerializer.ReadItemDetailInfoNew((ItemDetailInfoNew) value, source);
+                case 666: return ProtobufSerializer.ReadPrizeList((PrizeList) value, source);
+            }
+            return null;
+        }
+        /// <summary>
         /// Maps each message or data type to a fixed index, and the serializer finds a type's
         /// encoder and decoder by that index. The indices run from 0 to 707 with no gaps and no
         /// repeats. Changing an existing pair moves a type onto another type's index. New types

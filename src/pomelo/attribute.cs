@@ -1,0 +1,6 @@
+namespace pomelo.attribute
+{
+    public class AttrInfo { }
+    public class AttrSystem { }
+    public class FinalAttr { }
+}

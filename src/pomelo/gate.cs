@@ -1,0 +1,5 @@
+namespace pomelo.gate
+{
+    public class QueryEntryRequest { }
+    public class QueryEntryResponse { }
+}

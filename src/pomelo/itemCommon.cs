@@ -1,0 +1,6 @@
+namespace pomelo.itemCommon
+{
+    public class OpenConsumptionDetail { }
+    public class OpenCostList { }
+    public class OpenMoneyInfo { }
+}

@@ -1,0 +1,7 @@
+namespace pomelo.relation
+{
+    public class Photo { }
+    public class Relation { }
+    public class RelationCard { }
+    public class RelationOP { }
+}

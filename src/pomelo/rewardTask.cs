@@ -1,0 +1,5 @@
+namespace pomelo.rewardTask
+{
+    public class RewardTask { }
+    public class TaskInfo { }
+}
