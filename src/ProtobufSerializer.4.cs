@@ -864,4 +864,82 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         // number do not depend on this position.
         ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible) (value)), source);
     }
+    private static pomelo.area.epicInitResponse ReadepicInitResponse(pomelo.area.epicInitResponse value, ProtoBuf.ProtoReader source) {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) {
+            switch (num) {
+                case 1:
+                    {
+                        if (value == null)
+                        {
+                            value = new pomelo.area.epicInitResponse();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
+                        }
+                        int num2 = source.ReadInt32();
+                        value.s2c_code = num2;
+                        break;
+                    }
+                case 2:
+                    {
+                        if (value == null)
+                        {
+                            value = new pomelo.area.epicInitResponse();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
+                        }
+                        string text = source.ReadString();
+                        if (text != null)
+                        {
+                            value.s2c_msg = text;
+                        }
+                        break;
+                    }
+                case 3:
+                    {
+                        if (value == null)
+                        {
+                            value = new pomelo.area.epicInitResponse();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
+                        }
+                        int num2 = source.ReadInt32();
+                        value.left_times_eprc = num2;
+                        break;
+                    }
+                case 4:
+                    {
+                        if (value == null)
+                        {
+                            value = new pomelo.area.epicInitResponse();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
+                        }
+                        // Each group is its own field 4 entry; a run of them is read in one pass and
+                        // appended to the list the class creates.
+                        int num2 = source.FieldNumber;
+                        do
+                        {
+                            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                            value.group_data.Add(ReaddungeonGroupData(null, source));
+                            ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        }
+                        while (source.TryReadFieldHeader(num2));
+                        break;
+                    }
+                default:
+                    {
+                        if (value == null)
+                        {
+                            value = new pomelo.area.epicInitResponse();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
+                        }
+                        source.AppendExtensionData(value);
+                        break;
+                    }
+            }
+        }
+        if (value == null)
+        {
+            value = new pomelo.area.epicInitResponse();
+            ProtoBuf.ProtoReader.NoteObject(value, source);
+        }
+        return value;
+    }
 }

@@ -6,6 +6,69 @@ using System.Collections.Generic;
 namespace ProtoBuf.Meta;
 public sealed partial class ProtobufSerializer : TypeModel
 {
+    private static void WritemokuDungeonFinishResponse(pomelo.area.mokuDungeonFinishResponse pomelo_area_mokuDungeonFinishResponse, ProtoWriter writer)
+	{
+		if (pomelo_area_mokuDungeonFinishResponse.GetType() != typeof(pomelo.area.mokuDungeonFinishResponse))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.mokuDungeonFinishResponse), pomelo_area_mokuDungeonFinishResponse.GetType());
+		}
+		// Fields go out in the order of their numbers, 1 to 15, the numbers that the reader
+		// below takes; each number is written even when it is zero.
+		int num1 = pomelo_area_mokuDungeonFinishResponse.win_type;
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(num1, writer);
+		foreach (pomelo.area.mokuDemageData current2 in pomelo_area_mokuDungeonFinishResponse.demage_data)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+			SubItemToken token2 = ProtoWriter.StartSubItem(current2, writer);
+			WritemokuDemageData(current2, writer);
+			ProtoWriter.EndSubItem(token2, writer);
+		}
+		int num2 = pomelo_area_mokuDungeonFinishResponse.add_ap;
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(num2, writer);
+		int num3 = pomelo_area_mokuDungeonFinishResponse.add_money;
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(num3, writer);
+		int num4 = pomelo_area_mokuDungeonFinishResponse.type;
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(num4, writer);
+		foreach (pomelo.item.PrizeList current6 in pomelo_area_mokuDungeonFinishResponse.s2c_awardinfo)
+		{
+			ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
+			SubItemToken token6 = ProtoWriter.StartSubItem(current6, writer);
+			WritePrizeList(current6, writer);
+			ProtoWriter.EndSubItem(token6, writer);
+		}
+		int num5 = pomelo_area_mokuDungeonFinishResponse.old_exp;
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(num5, writer);
+		int num6 = pomelo_area_mokuDungeonFinishResponse.cur_exp;
+		ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(num6, writer);
+		int num7 = pomelo_area_mokuDungeonFinishResponse.up_level;
+		ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(num7, writer);
+		int num8 = pomelo_area_mokuDungeonFinishResponse.cur_level;
+		ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(num8, writer);
+		int num9 = pomelo_area_mokuDungeonFinishResponse.add_exp;
+		ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(num9, writer);
+		int num10 = pomelo_area_mokuDungeonFinishResponse.best_step;
+		ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(num10, writer);
+		int num11 = pomelo_area_mokuDungeonFinishResponse.best_use_time;
+		ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(num11, writer);
+		int num12 = pomelo_area_mokuDungeonFinishResponse.step;
+		ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(num12, writer);
+		int num13 = pomelo_area_mokuDungeonFinishResponse.use_time;
+		ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(num13, writer);
+		ProtoWriter.AppendExtensionData(pomelo_area_mokuDungeonFinishResponse, writer);
+	}
     private static pomelo.area.mokuDungeonFinishResponse ReadmokuDungeonFinishResponse(pomelo.area.mokuDungeonFinishResponse pomelo_area_mokuDungeonFinishResponse, ProtoReader reader)
 	{
 		int num;
@@ -173,8 +236,8 @@ public sealed partial class ProtobufSerializer : TypeModel
 									if (list == null)
 									{
 										// A list made here is never assigned back to s2c_awardinfo
-										// in this method, so when the member starts null the
-										// decoded prizes are only held in the local list.
+										// in this method; the class creates the member as a
+										// read-only list, so it does not start null.
 										list = new List<pomelo.item.PrizeList>();
 									}
 									// The field number is captured so TryReadFieldHeader can keep
@@ -861,5 +924,88 @@ public sealed partial class ProtobufSerializer : TypeModel
 			ProtoWriter.WriteInt32(num2, writer);
 		}
 		ProtoWriter.AppendExtensionData(pomelo_area_mokuMonsterDropPush, writer);
+	}
+	private static pomelo.area.mokuMonsterDropPush ReadmokuMonsterDropPush(pomelo.area.mokuMonsterDropPush pomelo_area_mokuMonsterDropPush, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (num == 1)
+			{
+				if (pomelo_area_mokuMonsterDropPush == null)
+				{
+					pomelo_area_mokuMonsterDropPush = new pomelo.area.mokuMonsterDropPush();
+					ProtoReader.NoteObject(pomelo_area_mokuMonsterDropPush, reader);
+				}
+				pomelo_area_mokuMonsterDropPush.add_ap = reader.ReadInt32();
+			}
+			else if (num == 2)
+			{
+				if (pomelo_area_mokuMonsterDropPush == null)
+				{
+					pomelo_area_mokuMonsterDropPush = new pomelo.area.mokuMonsterDropPush();
+					ProtoReader.NoteObject(pomelo_area_mokuMonsterDropPush, reader);
+				}
+				// add_money is read in either form: one varint per header, or one packed block.
+				if (reader.WireType != WireType.String)
+				{
+					int fieldNumber = reader.FieldNumber;
+					do
+					{
+						pomelo_area_mokuMonsterDropPush.add_money.Add(reader.ReadInt32());
+					}
+					while (reader.TryReadFieldHeader(fieldNumber));
+				}
+				else
+				{
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					while (ProtoReader.HasSubValue(WireType.Variant, reader))
+					{
+						pomelo_area_mokuMonsterDropPush.add_money.Add(reader.ReadInt32());
+					}
+					ProtoReader.EndSubItem(token, reader);
+				}
+			}
+			else if (num == 3)
+			{
+				if (pomelo_area_mokuMonsterDropPush == null)
+				{
+					pomelo_area_mokuMonsterDropPush = new pomelo.area.mokuMonsterDropPush();
+					ProtoReader.NoteObject(pomelo_area_mokuMonsterDropPush, reader);
+				}
+				int fieldNumber = reader.FieldNumber;
+				do
+				{
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					pomelo_area_mokuMonsterDropPush.s2c_awardinfo.Add(ReadItemDetailInfoNew(null, reader));
+					ProtoReader.EndSubItem(token, reader);
+				}
+				while (reader.TryReadFieldHeader(fieldNumber));
+			}
+			else if (num == 4)
+			{
+				if (pomelo_area_mokuMonsterDropPush == null)
+				{
+					pomelo_area_mokuMonsterDropPush = new pomelo.area.mokuMonsterDropPush();
+					ProtoReader.NoteObject(pomelo_area_mokuMonsterDropPush, reader);
+				}
+				pomelo_area_mokuMonsterDropPush.add_exp = reader.ReadInt32();
+			}
+			else
+			{
+				if (pomelo_area_mokuMonsterDropPush == null)
+				{
+					pomelo_area_mokuMonsterDropPush = new pomelo.area.mokuMonsterDropPush();
+					ProtoReader.NoteObject(pomelo_area_mokuMonsterDropPush, reader);
+				}
+				reader.AppendExtensionData(pomelo_area_mokuMonsterDropPush);
+			}
+		}
+		if (pomelo_area_mokuMonsterDropPush == null)
+		{
+			pomelo_area_mokuMonsterDropPush = new pomelo.area.mokuMonsterDropPush();
+			ProtoReader.NoteObject(pomelo_area_mokuMonsterDropPush, reader);
+		}
+		return pomelo_area_mokuMonsterDropPush;
 	}
 }

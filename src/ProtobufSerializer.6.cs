@@ -935,6 +935,14 @@ public sealed partial class ProtobufSerializer : TypeModel
         return a;
     }
 
+    private static void WritemokuDemageData(pomelo.area.mokuDemageData a, ProtoBuf.ProtoWriter b)
+    {
+        if (a.GetType() != typeof(pomelo.area.mokuDemageData)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.mokuDemageData), a.GetType());
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+    }
+
     private static pomelo.area.mokuDemageData ReadmokuDemageData(pomelo.area.mokuDemageData a, ProtoBuf.ProtoReader b)
     {
         int c;

@@ -119,7 +119,7 @@ namespace pomelo.area
         public int s2c_code;
         public string s2c_msg;
         public int index;
-        public List<mokuMemInfo> s2c_teaminfo = new List<mokuMemInfo>();
+        public readonly List<mokuMemInfo> s2c_teaminfo = new List<mokuMemInfo>();
     }
     public class DailyFundInfo : Extensible
     {
@@ -146,7 +146,7 @@ namespace pomelo.area
     }
     public class DelModuleListPush : Extensible
     {
-        public List<int> modules = new List<int>();
+        public readonly List<int> modules = new List<int>();
     }
     public class delMokuTeamMem : Extensible
     {
@@ -199,11 +199,11 @@ namespace pomelo.area
     {
         public int get_money;
         public int ap_value;
-        public List<ItemDetailInfoNew> awardinfo = new List<ItemDetailInfoNew>();
+        public readonly List<ItemDetailInfoNew> awardinfo = new List<ItemDetailInfoNew>();
     }
     public class dungeonGroupData : Extensible
     {
-        public List<teamDungeonNewInfo> s2c_detalinfo = new List<teamDungeonNewInfo>();
+        public readonly List<teamDungeonNewInfo> s2c_detalinfo = new List<teamDungeonNewInfo>();
     }
     public class dungeonStart : Extensible { }
     public class EndEventRequest : Extensible { }
@@ -287,7 +287,7 @@ namespace pomelo.area
         public int s2c_code;
         public string s2c_msg;
         public int left_times_eprc;
-        public List<dungeonGroupData> group_data = new List<dungeonGroupData>();
+        public readonly List<dungeonGroupData> group_data = new List<dungeonGroupData>();
     }
     public class EpicTaskListPush { }
     public class EpicTaskUpdatePush { }
@@ -486,11 +486,11 @@ namespace pomelo.area
     public class mokuDungeonFinishResponse : Extensible
     {
         public int win_type;
-        public List<mokuDemageData> demage_data = new List<mokuDemageData>();
+        public readonly List<mokuDemageData> demage_data = new List<mokuDemageData>();
         public int add_ap;
         public int add_money;
         public int type;
-        public List<PrizeList> s2c_awardinfo = new List<PrizeList>();
+        public readonly List<PrizeList> s2c_awardinfo = new List<PrizeList>();
         public int old_exp;
         public int cur_exp;
         public int up_level;
@@ -539,8 +539,8 @@ namespace pomelo.area
     public class mokuMonsterDropPush : Extensible
     {
         public int add_ap;
-        public List<int> add_money = new List<int>();
-        public List<ItemDetailInfoNew> s2c_awardinfo = new List<ItemDetailInfoNew>();
+        public readonly List<int> add_money = new List<int>();
+        public readonly List<ItemDetailInfoNew> s2c_awardinfo = new List<ItemDetailInfoNew>();
         public int add_exp;
     }
     public class mokuTeamMemLeave { }
@@ -830,7 +830,7 @@ namespace pomelo.area
     public class SubmitMainTaskItemRequest : Extensible
     {
         public int c2s_taskId;
-        public List<int> items = new List<int>();
+        public readonly List<int> items = new List<int>();
     }
     public class SubmitMainTaskItemResponse : Extensible
     {

@@ -92,6 +92,10 @@ public class ProtobufSerializerTests
         Assert.NotSame(reply.s2c_teaminfo[0], copy.s2c_teaminfo[0]);
         Assert.Equal(Encode(reply), Encode(copy));
         Assert.Equal(9, copy.s2c_teaminfo[0].weaponId);
+        // Each message that has fields has both a writer and a reader, so none comes back empty.
+        foreach (var message in new object[] { new epicInitResponse { s2c_code = 7 }, new mokuDungeonFinishResponse { use_time = 15 },
+                     new mokuMonsterDropPush { add_exp = 4 } })
+            Assert.Equal(Encode(message), Encode(Model.DeepClone(message)));
     }
 
     // --- The rules that the jobs rest on ---
@@ -173,15 +177,18 @@ public class ProtobufSerializerTests
         Assert.Equal(2, finish.s2c_awardinfo.Count);
         // The damage entry has no known fields: its two bytes are kept as extension data.
         Assert.Equal(2, ((IExtensible) finish.demage_data.Single()).GetExtensionObject(false).GetLength());
+        Assert.Equal("08 01 12 02 08 07 18 02 20 03 28 04 32 00 32 00 38 05 40 06 48 07 50 08 58 09 60 0A 68 0B 70 0C 78 0D", Encode(finish));
     }
 
     [Fact]
-    public void EncodesTheWriteOnlyMessages()
+    public void EncodesAndDecodesListsOfSubMessages()
     {
         var init = new epicInitResponse { s2c_msg = "ok", left_times_eprc = 3 };
         init.group_data.Add(new dungeonGroupData { s2c_detalinfo = { new teamDungeonNewInfo() } });
         Assert.Equal("08 00 12 02 6F 6B 18 03 22 02 0A 00", Encode(init));
         var drop = new mokuMonsterDropPush { add_ap = 1, add_money = { 2, 3 }, s2c_awardinfo = { new ItemDetailInfoNew() }, add_exp = 4 };
         Assert.Equal("08 01 10 02 10 03 1A 00 20 04", Encode(drop));
+        Assert.Equal("08 00 12 02 6F 6B 18 03 22 02 0A 00", Encode(Decode<epicInitResponse>("08 00 12 02 6F 6B 18 03 22 02 0A 00")));
+        Assert.Equal("08 01 10 02 10 03 1A 00 20 04", Encode(Decode<mokuMonsterDropPush>("08 01 12 02 02 03 1A 00 20 04")));
     }
 }

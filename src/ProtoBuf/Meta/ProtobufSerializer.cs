@@ -100,6 +100,8 @@ namespace ProtoBuf.Meta
                 case 101: ProtobufSerializer.WriteEnterSceneResponse((EnterSceneResponse) value, dest); return;
                 case 102: ProtobufSerializer.WriteepicInitRequest((epicInitRequest) value, dest); return;
                 case 103: ProtobufSerializer.WriteepicInitResponse((epicInitResponse) value, dest); return;
+                case 294: ProtobufSerializer.WritemokuDemageData((mokuDemageData) value, dest); return;
+                case 298: ProtobufSerializer.WritemokuDungeonFinishResponse((mokuDungeonFinishResponse) value, dest); return;
                 case 299: ProtobufSerializer.WritemokuDungeonStart((mokuDungeonStart) value, dest); return;
                 case 300: ProtobufSerializer.WritemokuDungeonStartStepPush((mokuDungeonStartStepPush) value, dest); return;
                 case 301: ProtobufSerializer.WritemokuDungeonStepAwardPush((mokuDungeonStepAwardPush) value, dest); return;
@@ -179,6 +181,7 @@ namespace ProtoBuf.Meta
                 case 100: return ProtobufSerializer.ReadEnterSceneRequest((EnterSceneRequest) value, source);
                 case 101: return ProtobufSerializer.ReadEnterSceneResponse((EnterSceneResponse) value, source);
                 case 102: return ProtobufSerializer.ReadepicInitRequest((epicInitRequest) value, source);
+                case 103: return ProtobufSerializer.ReadepicInitResponse((epicInitResponse) value, source);
                 case 294: return ProtobufSerializer.ReadmokuDemageData((mokuDemageData) value, source);
                 case 298: return ProtobufSerializer.ReadmokuDungeonFinishResponse((mokuDungeonFinishResponse) value, source);
                 case 299: return ProtobufSerializer.ReadmokuDungeonStart((mokuDungeonStart) value, source);
@@ -187,6 +190,7 @@ namespace ProtoBuf.Meta
                 case 302: return ProtobufSerializer.ReadmokuFirstPassAward((mokuFirstPassAward) value, source);
                 case 303: return ProtobufSerializer.ReadmokuMemFightInfo((mokuMemFightInfo) value, source);
                 case 304: return ProtobufSerializer.ReadmokuMemInfo((mokuMemInfo) value, source);
+                case 305: return ProtobufSerializer.ReadmokuMonsterDropPush((mokuMonsterDropPush) value, source);
                 case 387: return ProtobufSerializer.ReadPlayerDeviceInfoP((PlayerDeviceInfoP) value, source);
                 case 553: return ProtobufSerializer.ReadStartPush((StartPush) value, source);
                 case 554: return ProtobufSerializer.ReadStartRequest((StartRequest) value, source);
