@@ -69,14 +69,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         }
         return value;
     }
-    private static void WriteEnterBattleSceneRequest(pomelo.area.EnterBattleSceneRequest value, ProtoBuf.ProtoWriter source) {
+    private static void WriteEnterBattleSceneRequest(pomelo.area.EnterBattleSceneRequest value, ProtoBuf.ProtoWriter dest) {
         // Only the exact type is accepted. A derived instance throws, because this writer emits
         // only the base fields and would silently lose anything the subclass adds.
         bool flag = ((object)value).GetType() != (object)typeof(pomelo.area.EnterBattleSceneRequest);
         if (flag) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnterBattleSceneRequest), ((object)value).GetType());
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible) (value)), source);
+        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible) (value)), dest);
     }
     private static pomelo.area.EnterBattleSceneRequest ReadEnterBattleSceneRequest(pomelo.area.EnterBattleSceneRequest value, ProtoBuf.ProtoReader source) {
         int num;
@@ -97,7 +97,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         }
         return value;
     }
-    private static void WriteEnterBattleSceneResponse(pomelo.area.EnterBattleSceneResponse value, ProtoBuf.ProtoWriter source) {
+    private static void WriteEnterBattleSceneResponse(pomelo.area.EnterBattleSceneResponse value, ProtoBuf.ProtoWriter dest) {
         bool flag = ((object)value).GetType() != (object)typeof(pomelo.area.EnterBattleSceneResponse);
         if (flag) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnterBattleSceneResponse), ((object)value).GetType());
@@ -106,8 +106,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         // s2c_code is written even when it is 0, unlike the optional fields. With field 1 and wire
         // type Variant, the header byte is (1 << 3) | 0 = 0x08, so a code of 5 encodes as 08 05. A
         // negative code takes 10 bytes as an int32 varint.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, source);
-        ProtoBuf.ProtoWriter.WriteInt32(s2c_code, source);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(s2c_code, dest);
         string s2c_msg = value.s2c_msg;
         // s2c_msg is left out when it is null or empty. A reader then keeps whatever default the
         // type gives the field, so an empty string and null cannot be told apart after a round
@@ -116,14 +116,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         } else if (!(s2c_msg == "")) {
             // Field 2 with wire type String gives the header (2 << 3) | 2 = 0x12, followed by a
             // length prefix and the UTF-8 bytes.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, source);
-            ProtoBuf.ProtoWriter.WriteString(s2c_msg, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(s2c_msg, dest);
         } else {
         }
         // Extension data is written last, after the known fields in ascending field number order.
         // Fields captured while reading come back out unchanged, even though they now follow the
         // known ones.
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible) (value)), source);
+        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible) (value)), dest);
     }
     private static pomelo.area.EnterBattleSceneResponse ReadEnterBattleSceneResponse(pomelo.area.EnterBattleSceneResponse value, ProtoBuf.ProtoReader source) {
         int num;
@@ -177,7 +177,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         }
         return value;
     }
-    private static void WriteEnterFlagRequest(pomelo.area.EnterFlagRequest value, ProtoBuf.ProtoWriter source) {
+    private static void WriteEnterFlagRequest(pomelo.area.EnterFlagRequest value, ProtoBuf.ProtoWriter dest) {
         bool flag = ((object)value).GetType() != (object)typeof(pomelo.area.EnterFlagRequest);
         if (flag) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnterFlagRequest), ((object)value).GetType());
@@ -185,9 +185,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         // unitId is always written, including 0, so the field is present on the wire for every
         // request.
         int unitId = value.unitId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, source);
-        ProtoBuf.ProtoWriter.WriteInt32(unitId, source);
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible) (value)), source);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(unitId, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible) (value)), dest);
     }
     private static pomelo.area.EnterFlagRequest ReadEnterFlagRequest(pomelo.area.EnterFlagRequest value, ProtoBuf.ProtoReader source) {
         int num;
@@ -223,22 +223,22 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         }
         return value;
     }
-    private static void WriteEnterFlagResponse(pomelo.area.EnterFlagResponse value, ProtoBuf.ProtoWriter source) {
+    private static void WriteEnterFlagResponse(pomelo.area.EnterFlagResponse value, ProtoBuf.ProtoWriter dest) {
         bool flag = ((object)value).GetType() != (object)typeof(pomelo.area.EnterFlagResponse);
         if (flag) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnterFlagResponse), ((object)value).GetType());
         }
         int s2c_code = value.s2c_code;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, source);
-        ProtoBuf.ProtoWriter.WriteInt32(s2c_code, source);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(s2c_code, dest);
         string s2c_msg = value.s2c_msg;
         if (s2c_msg == null) {
         } else if (!(s2c_msg == "")) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, source);
-            ProtoBuf.ProtoWriter.WriteString(s2c_msg, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(s2c_msg, dest);
         } else {
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible) (value)), source);
+        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible) (value)), dest);
     }
     /// <summary>
     /// Same layout as the other responses: s2c_code in field 1 and s2c_msg in field 2, with unknown
@@ -292,7 +292,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         }
         return value;
     }
-    private static void WriteEnterGameRequest(pomelo.area.EnterGameRequest value, ProtoBuf.ProtoWriter source) {
+    private static void WriteEnterGameRequest(pomelo.area.EnterGameRequest value, ProtoBuf.ProtoWriter dest) {
         bool flag = ((object)value).GetType() != (object)typeof(pomelo.area.EnterGameRequest);
         if (flag) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnterGameRequest), ((object)value).GetType());
@@ -302,15 +302,15 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         } else {
             // clientInfo goes out as a length-delimited sub-message under field 1. When it is
             // null, nothing is written and the field is simply absent.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
             // StartSubItem and EndSubItem must enclose exactly one nested write. The token lets
             // the writer fill in the length prefix once the nested bytes are known, so the two
             // calls must not be split or reordered.
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(clientInfo, source);
-            WriteClientInfoP(clientInfo, source);
-            ProtoBuf.ProtoWriter.EndSubItem(token, source);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(clientInfo, dest);
+            WriteClientInfoP(clientInfo, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible) (value)), source);
+        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible) (value)), dest);
     }
     private static pomelo.area.EnterGameRequest ReadEnterGameRequest(pomelo.area.EnterGameRequest value, ProtoBuf.ProtoReader source) {
         int num;
@@ -361,22 +361,22 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         }
         return value;
     }
-    private static void WriteEnterGameResponse(pomelo.area.EnterGameResponse value, ProtoBuf.ProtoWriter source) {
+    private static void WriteEnterGameResponse(pomelo.area.EnterGameResponse value, ProtoBuf.ProtoWriter dest) {
         bool flag = ((object)value).GetType() != (object)typeof(pomelo.area.EnterGameResponse);
         if (flag) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnterGameResponse), ((object)value).GetType());
         }
         int s2c_code = value.s2c_code;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, source);
-        ProtoBuf.ProtoWriter.WriteInt32(s2c_code, source);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(s2c_code, dest);
         string s2c_msg = value.s2c_msg;
         if (s2c_msg == null) {
         } else if (!(s2c_msg == "")) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, source);
-            ProtoBuf.ProtoWriter.WriteString(s2c_msg, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(s2c_msg, dest);
         } else {
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible) (value)), source);
+        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible) (value)), dest);
     }
     private static pomelo.area.EnterGameResponse ReadEnterGameResponse(pomelo.area.EnterGameResponse value, ProtoBuf.ProtoReader source) {
         int num;
@@ -426,15 +426,15 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         }
         return value;
     }
-    private static void WriteEnterPointsRequest(pomelo.area.EnterPointsRequest value, ProtoBuf.ProtoWriter source) {
+    private static void WriteEnterPointsRequest(pomelo.area.EnterPointsRequest value, ProtoBuf.ProtoWriter dest) {
         bool flag = ((object)value).GetType() != (object)typeof(pomelo.area.EnterPointsRequest);
         if (flag) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnterPointsRequest), ((object)value).GetType());
         }
         int unitId = value.unitId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, source);
-        ProtoBuf.ProtoWriter.WriteInt32(unitId, source);
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible) (value)), source);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(unitId, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible) (value)), dest);
     }
     private static pomelo.area.EnterPointsRequest ReadEnterPointsRequest(pomelo.area.EnterPointsRequest value, ProtoBuf.ProtoReader source) {
         int num;
@@ -470,22 +470,22 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         }
         return value;
     }
-    private static void WriteEnterPointsResponse(pomelo.area.EnterPointsResponse value, ProtoBuf.ProtoWriter source) {
+    private static void WriteEnterPointsResponse(pomelo.area.EnterPointsResponse value, ProtoBuf.ProtoWriter dest) {
         bool flag = ((object)value).GetType() != (object)typeof(pomelo.area.EnterPointsResponse);
         if (flag) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnterPointsResponse), ((object)value).GetType());
         }
         int s2c_code = value.s2c_code;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, source);
-        ProtoBuf.ProtoWriter.WriteInt32(s2c_code, source);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(s2c_code, dest);
         string s2c_msg = value.s2c_msg;
         if (s2c_msg == null) {
         } else if (!(s2c_msg == "")) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, source);
-            ProtoBuf.ProtoWriter.WriteString(s2c_msg, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(s2c_msg, dest);
         } else {
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible) (value)), source);
+        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible) (value)), dest);
     }
     /// <summary>
     /// Field numbers and null handling match the other response readers, so shared tooling can
@@ -539,7 +539,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         }
         return value;
     }
-    private static void WriteEnterPvPRequest(pomelo.area.EnterPvPRequest value, ProtoBuf.ProtoWriter source) {
+    private static void WriteEnterPvPRequest(pomelo.area.EnterPvPRequest value, ProtoBuf.ProtoWriter dest) {
         bool flag = ((object)value).GetType() != (object)typeof(pomelo.area.EnterPvPRequest);
         if (flag) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnterPvPRequest), ((object)value).GetType());
@@ -547,9 +547,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         int rid = value.rid;
         // rid is always written, including 0. A reader of an older message sees field 1 on every
         // request.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, source);
-        ProtoBuf.ProtoWriter.WriteInt32(rid, source);
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible) (value)), source);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(rid, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible) (value)), dest);
     }
     private static pomelo.area.EnterPvPRequest ReadEnterPvPRequest(pomelo.area.EnterPvPRequest value, ProtoBuf.ProtoReader source) {
         int num;
@@ -585,22 +585,22 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         }
         return value;
     }
-    private static void WriteEnterPvPResponse(pomelo.area.EnterPvPResponse value, ProtoBuf.ProtoWriter source) {
+    private static void WriteEnterPvPResponse(pomelo.area.EnterPvPResponse value, ProtoBuf.ProtoWriter dest) {
         bool flag = ((object)value).GetType() != (object)typeof(pomelo.area.EnterPvPResponse);
         if (flag) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnterPvPResponse), ((object)value).GetType());
         }
         int s2c_code = value.s2c_code;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, source);
-        ProtoBuf.ProtoWriter.WriteInt32(s2c_code, source);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(s2c_code, dest);
         string s2c_msg = value.s2c_msg;
         if (s2c_msg == null) {
         } else if (!(s2c_msg == "")) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, source);
-            ProtoBuf.ProtoWriter.WriteString(s2c_msg, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(s2c_msg, dest);
         } else {
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible) (value)), source);
+        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible) (value)), dest);
     }
     private static pomelo.area.EnterPvPResponse ReadEnterPvPResponse(pomelo.area.EnterPvPResponse value, ProtoBuf.ProtoReader source) {
         int num;
@@ -650,14 +650,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         }
         return value;
     }
-    private static void WriteEnterSceneRequest(pomelo.area.EnterSceneRequest value, ProtoBuf.ProtoWriter source) {
+    private static void WriteEnterSceneRequest(pomelo.area.EnterSceneRequest value, ProtoBuf.ProtoWriter dest) {
         bool flag = ((object)value).GetType() != (object)typeof(pomelo.area.EnterSceneRequest);
         if (flag) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnterSceneRequest), ((object)value).GetType());
         }
         // No known fields, so only preserved extension data is emitted. A freshly built instance
         // encodes to zero bytes.
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible) (value)), source);
+        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible) (value)), dest);
     }
     private static pomelo.area.EnterSceneRequest ReadEnterSceneRequest(pomelo.area.EnterSceneRequest value, ProtoBuf.ProtoReader source) {
         int num;
@@ -676,19 +676,19 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         }
         return value;
     }
-    private static void WriteEnterSceneResponse(pomelo.area.EnterSceneResponse value, ProtoBuf.ProtoWriter source) {
+    private static void WriteEnterSceneResponse(pomelo.area.EnterSceneResponse value, ProtoBuf.ProtoWriter dest) {
         bool flag = ((object)value).GetType() != (object)typeof(pomelo.area.EnterSceneResponse);
         if (flag) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnterSceneResponse), ((object)value).GetType());
         }
         int s2c_code = value.s2c_code;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, source);
-        ProtoBuf.ProtoWriter.WriteInt32(s2c_code, source);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(s2c_code, dest);
         string s2c_msg = value.s2c_msg;
         if (s2c_msg == null) {
         } else if (!(s2c_msg == "")) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, source);
-            ProtoBuf.ProtoWriter.WriteString(s2c_msg, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(s2c_msg, dest);
         } else {
         }
         // s2c_instanceId follows the same rule as s2c_msg: null or empty means field 3 is omitted.
@@ -696,19 +696,19 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         string s2c_instanceId = value.s2c_instanceId;
         if (s2c_instanceId == null) {
         } else if (!(s2c_instanceId == "")) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, source);
-            ProtoBuf.ProtoWriter.WriteString(s2c_instanceId, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(s2c_instanceId, dest);
         } else {
         }
         int s2c_lineIndex = value.s2c_lineIndex;
         // s2c_lineIndex is written only when it is non-zero. A line index of 0 therefore never
         // appears on the wire, and readers must treat an absent field 4 as 0.
         if (s2c_lineIndex != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt32(s2c_lineIndex, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(s2c_lineIndex, dest);
         } else {
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible) (value)), source);
+        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible) (value)), dest);
     }
     private static pomelo.area.EnterSceneResponse ReadEnterSceneResponse(pomelo.area.EnterSceneResponse value, ProtoBuf.ProtoReader source) {
         int num;
@@ -791,12 +791,12 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     /// No known fields for this request. Anything present in the object came in as extension data
     /// and is passed through as it was.
     /// </summary>
-    private static void WriteepicInitRequest(pomelo.area.epicInitRequest value, ProtoBuf.ProtoWriter source) {
+    private static void WriteepicInitRequest(pomelo.area.epicInitRequest value, ProtoBuf.ProtoWriter dest) {
         bool flag = ((object)value).GetType() != (object)typeof(pomelo.area.epicInitRequest);
         if (flag) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.epicInitRequest), ((object)value).GetType());
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible) (value)), source);
+        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible) (value)), dest);
     }
     /// <summary>
     /// Every header in this message is unknown to this type and is kept as extension data. An empty
@@ -819,27 +819,27 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         }
         return value;
     }
-    private static void WriteepicInitResponse(pomelo.area.epicInitResponse value, ProtoBuf.ProtoWriter source) {
+    private static void WriteepicInitResponse(pomelo.area.epicInitResponse value, ProtoBuf.ProtoWriter dest) {
         bool flag = ((object)value).GetType() != (object)typeof(pomelo.area.epicInitResponse);
         if (flag) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.epicInitResponse), ((object)value).GetType());
         }
         int s2c_code = value.s2c_code;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, source);
-        ProtoBuf.ProtoWriter.WriteInt32(s2c_code, source);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(s2c_code, dest);
         string s2c_msg = value.s2c_msg;
         if (s2c_msg == null) {
         } else if (!(s2c_msg == "")) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, source);
-            ProtoBuf.ProtoWriter.WriteString(s2c_msg, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(s2c_msg, dest);
         } else {
         }
         int left_times_eprc = value.left_times_eprc;
         // left_times_eprc is omitted when it is 0, so 0 and "not sent" look the same to the
         // reader.
         if (left_times_eprc != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt32(left_times_eprc, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(left_times_eprc, dest);
         } else {
         }
         // group_data is a repeated field and is not packed: each element gets its own field 4
@@ -852,17 +852,17 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                 // The header for field 4 with wire type String is (4 << 3) | 2 = 0x22. It repeats
                 // once per element, so a list of 3 groups produces three 0x22 headers in list
                 // order.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, source);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
                 // Each element gets its own StartSubItem and EndSubItem pair, so every group's
                 // length prefix covers only that group's bytes.
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(dungeonGroupData, source);
-                WritedungeonGroupData(dungeonGroupData, source);
-                ProtoBuf.ProtoWriter.EndSubItem(token, source);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(dungeonGroupData, dest);
+                WritedungeonGroupData(dungeonGroupData, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
         // Preserved unknown fields are written after all group entries. Readers matching by field
         // number do not depend on this position.
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible) (value)), source);
+        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible) (value)), dest);
     }
     private static pomelo.area.epicInitResponse ReadepicInitResponse(pomelo.area.epicInitResponse value, ProtoBuf.ProtoReader source) {
         int num;
