@@ -12,11 +12,11 @@ public sealed partial class ProtobufSerializer : TypeModel {
   int field_code;
   // The result code is always written, even when it is zero, so a reader always sees field 1 on
   // the wire.
-  field_code = ((global::pomelo.area.CheckExploreResponse) obj).s2c_code;
+  field_code = obj.s2c_code;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(field_code, writer);
   string field_msg;
-  field_msg = ((global::pomelo.area.CheckExploreResponse) obj).s2c_msg;
+  field_msg = obj.s2c_msg;
   // A null or empty message writes nothing. On read the field then stays at whatever the new
   // object holds, so null and "" cannot be told apart after a round trip.
   if (field_msg == null){ }
@@ -25,7 +25,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
     ProtoWriter.WriteString(field_msg, writer);
   } else { }
   int field_gird;
-  field_gird = ((global::pomelo.area.CheckExploreResponse) obj).gird;
+  field_gird = obj.gird;
   // A zero grid value is left off the wire and comes back as the type's default on read.
   if (field_gird != 0){
     ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
@@ -33,7 +33,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
   } else { }
         // Unknown fields kept from an earlier read are written back after the known ones, so data
         // from a newer schema survives a read-then-write pass.
-        ProtoWriter.AppendExtensionData((IExtensible)((global::pomelo.area.CheckExploreResponse) obj), writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
   
 }
 
@@ -57,7 +57,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         }
     int field_code;
     field_code = reader.ReadInt32();
-          ((global::pomelo.area.CheckExploreResponse) obj).s2c_code = field_code;
+          obj.s2c_code = field_code;
         continue;
       case 2:
         if (obj == null){
@@ -69,7 +69,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
     field_msg = reader.ReadString();
           // ReadString does not give null for a present field, and this guard keeps an existing
           // value from being overwritten with null.
-          if ((object) field_msg != null) ((global::pomelo.area.CheckExploreResponse) obj).s2c_msg = field_msg;
+          if (field_msg != null) obj.s2c_msg = field_msg;
         continue;
       case 3:
         if (obj == null){
@@ -79,7 +79,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         }
     int field_gird;
     field_gird = reader.ReadInt32();
-          ((global::pomelo.area.CheckExploreResponse) obj).gird = field_gird;
+          obj.gird = field_gird;
         continue;
       // An unrecognised field number goes into the extension store instead of being skipped, so
       // WriteCheckExploreResponse can emit it again.
@@ -89,7 +89,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
           ProtoReader.NoteObject(new_obj, reader);
           obj = new_obj;
         }
-    reader.AppendExtensionData((IExtensible)((global::pomelo.area.CheckExploreResponse) obj));
+    reader.AppendExtensionData(obj);
         continue;
     }
   }
@@ -108,7 +108,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
     private static void WriteClientInfoP(global::pomelo.area.ClientInfoP obj, ProtoWriter writer){
   if(obj.GetType() != typeof(global::pomelo.area.ClientInfoP)){ TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.ClientInfoP), obj.GetType());}
   string field_userSource1;
-  field_userSource1 = ((global::pomelo.area.ClientInfoP) obj).userSource1;
+  field_userSource1 = obj.userSource1;
   // As with the other strings in this method, both null and "" are skipped, so a blank value and
   // an unset one look the same to the receiver.
   if (field_userSource1 == null){ }
@@ -117,63 +117,63 @@ public sealed partial class ProtobufSerializer : TypeModel {
     ProtoWriter.WriteString(field_userSource1, writer);
   } else { }
   string field_userSource2;
-  field_userSource2 = ((global::pomelo.area.ClientInfoP) obj).userSource2;
+  field_userSource2 = obj.userSource2;
   if (field_userSource2 == null){ }
   else if(field_userSource2 != "") {
     ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
     ProtoWriter.WriteString(field_userSource2, writer);
   } else { }
   string field_deviceId;
-  field_deviceId = ((global::pomelo.area.ClientInfoP) obj).deviceId;
+  field_deviceId = obj.deviceId;
   if (field_deviceId == null){ }
   else if(field_deviceId != "") {
     ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
     ProtoWriter.WriteString(field_deviceId, writer);
   } else { }
   string field_deviceType;
-  field_deviceType = ((global::pomelo.area.ClientInfoP) obj).deviceType;
+  field_deviceType = obj.deviceType;
   if (field_deviceType == null){ }
   else if(field_deviceType != "") {
     ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
     ProtoWriter.WriteString(field_deviceType, writer);
   } else { }
   string field_clientRegion;
-  field_clientRegion = ((global::pomelo.area.ClientInfoP) obj).clientRegion;
+  field_clientRegion = obj.clientRegion;
   if (field_clientRegion == null){ }
   else if(field_clientRegion != "") {
     ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
     ProtoWriter.WriteString(field_clientRegion, writer);
   } else { }
   string field_clientChannel;
-  field_clientChannel = ((global::pomelo.area.ClientInfoP) obj).clientChannel;
+  field_clientChannel = obj.clientChannel;
   if (field_clientChannel == null){ }
   else if(field_clientChannel != "") {
     ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
     ProtoWriter.WriteString(field_clientChannel, writer);
   } else { }
   string field_clientVersion;
-  field_clientVersion = ((global::pomelo.area.ClientInfoP) obj).clientVersion;
+  field_clientVersion = obj.clientVersion;
   if (field_clientVersion == null){ }
   else if(field_clientVersion != "") {
     ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
     ProtoWriter.WriteString(field_clientVersion, writer);
   } else { }
   string field_deviceModel;
-  field_deviceModel = ((global::pomelo.area.ClientInfoP) obj).deviceModel;
+  field_deviceModel = obj.deviceModel;
   if (field_deviceModel == null){ }
   else if(field_deviceModel != "") {
     ProtoWriter.WriteFieldHeader(10, WireType.String, writer);
     ProtoWriter.WriteString(field_deviceModel, writer);
   } else { }
   string field_clientChildChannel;
-  field_clientChildChannel = ((global::pomelo.area.ClientInfoP) obj).clientChildChannel;
+  field_clientChildChannel = obj.clientChildChannel;
   if (field_clientChildChannel == null){ }
   else if(field_clientChildChannel != "") {
     ProtoWriter.WriteFieldHeader(11, WireType.String, writer);
     ProtoWriter.WriteString(field_clientChildChannel, writer);
   } else { }
   global::pomelo.area.PlayerDeviceInfoP field_deviceInfo;
-  field_deviceInfo = ((global::pomelo.area.ClientInfoP) obj).deviceInfo;
+  field_deviceInfo = obj.deviceInfo;
   // A null device-info sub-message is left out entirely. A non-null one is always written, even
   // when all of its fields are default, which gives a zero-length sub-item.
   if (field_deviceInfo == null){ }
@@ -185,7 +185,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
     WritePlayerDeviceInfoP(field_deviceInfo, writer);
     ProtoWriter.EndSubItem(token_deviceInfo, writer);
   }
-        ProtoWriter.AppendExtensionData((IExtensible)((global::pomelo.area.ClientInfoP) obj), writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
   
 }
 
@@ -205,7 +205,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         }
     string field_userSource1;
     field_userSource1 = reader.ReadString();
-          if ((object) field_userSource1 != null) ((global::pomelo.area.ClientInfoP) obj).userSource1 = field_userSource1;
+          if (field_userSource1 != null) obj.userSource1 = field_userSource1;
         continue;
       case 2:
         if (obj == null){
@@ -215,7 +215,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         }
     string field_userSource2;
     field_userSource2 = reader.ReadString();
-          if ((object) field_userSource2 != null) ((global::pomelo.area.ClientInfoP) obj).userSource2 = field_userSource2;
+          if (field_userSource2 != null) obj.userSource2 = field_userSource2;
         continue;
       case 4:
         if (obj == null){
@@ -225,7 +225,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         }
     string field_deviceId;
     field_deviceId = reader.ReadString();
-          if ((object) field_deviceId != null) ((global::pomelo.area.ClientInfoP) obj).deviceId = field_deviceId;
+          if (field_deviceId != null) obj.deviceId = field_deviceId;
         continue;
       case 5:
         if (obj == null){
@@ -235,7 +235,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         }
     string field_deviceType;
     field_deviceType = reader.ReadString();
-          if ((object) field_deviceType != null) ((global::pomelo.area.ClientInfoP) obj).deviceType = field_deviceType;
+          if (field_deviceType != null) obj.deviceType = field_deviceType;
         continue;
       case 7:
         if (obj == null){
@@ -245,7 +245,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         }
     string field_clientRegion;
     field_clientRegion = reader.ReadString();
-          if ((object) field_clientRegion != null) ((global::pomelo.area.ClientInfoP) obj).clientRegion = field_clientRegion;
+          if (field_clientRegion != null) obj.clientRegion = field_clientRegion;
         continue;
       case 8:
         if (obj == null){
@@ -255,7 +255,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         }
     string field_clientChannel;
     field_clientChannel = reader.ReadString();
-          if ((object) field_clientChannel != null) ((global::pomelo.area.ClientInfoP) obj).clientChannel = field_clientChannel;
+          if (field_clientChannel != null) obj.clientChannel = field_clientChannel;
         continue;
       case 9:
         if (obj == null){
@@ -265,7 +265,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         }
     string field_clientVersion;
     field_clientVersion = reader.ReadString();
-          if ((object) field_clientVersion != null) ((global::pomelo.area.ClientInfoP) obj).clientVersion = field_clientVersion;
+          if (field_clientVersion != null) obj.clientVersion = field_clientVersion;
         continue;
       case 10:
         if (obj == null){
@@ -275,7 +275,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         }
     string field_deviceModel;
     field_deviceModel = reader.ReadString();
-          if ((object) field_deviceModel != null) ((global::pomelo.area.ClientInfoP) obj).deviceModel = field_deviceModel;
+          if (field_deviceModel != null) obj.deviceModel = field_deviceModel;
         continue;
       case 11:
         if (obj == null){
@@ -285,7 +285,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         }
     string field_clientChildChannel;
     field_clientChildChannel = reader.ReadString();
-          if ((object) field_clientChildChannel != null) ((global::pomelo.area.ClientInfoP) obj).clientChildChannel = field_clientChildChannel;
+          if (field_clientChildChannel != null) obj.clientChildChannel = field_clientChildChannel;
         continue;
       case 12:
         if (obj == null){
@@ -296,13 +296,13 @@ public sealed partial class ProtobufSerializer : TypeModel {
     global::pomelo.area.PlayerDeviceInfoP field_deviceInfo;
     // The current device info is handed to ReadPlayerDeviceInfoP so that a second field 12 in one
     // stream merges into the first sub-message instead of replacing it.
-    field_deviceInfo = ((global::pomelo.area.ClientInfoP) obj).deviceInfo;
+    field_deviceInfo = obj.deviceInfo;
     // The sub-item read must be closed with EndSubItem even when the nested reader stops early;
     // otherwise the outer loop resumes partway into the nested bytes.
     SubItemToken token_deviceInfo = ProtoReader.StartSubItem(reader);
     field_deviceInfo = ReadPlayerDeviceInfoP(field_deviceInfo, reader);
     ProtoReader.EndSubItem(token_deviceInfo, reader);
-          if ((object) field_deviceInfo != null) ((global::pomelo.area.ClientInfoP) obj).deviceInfo = field_deviceInfo;
+          if (field_deviceInfo != null) obj.deviceInfo = field_deviceInfo;
         continue;
       default:
         if (obj == null){
@@ -310,7 +310,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
           ProtoReader.NoteObject(new_obj, reader);
           obj = new_obj;
         }
-    reader.AppendExtensionData((IExtensible)((global::pomelo.area.ClientInfoP) obj));
+    reader.AppendExtensionData(obj);
         continue;
     }
   }
@@ -327,7 +327,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
     /// </summary>
     private static void WriteCloseExploreRequest(global::pomelo.area.CloseExploreRequest obj, ProtoWriter writer){
   if(obj.GetType() != typeof(global::pomelo.area.CloseExploreRequest)){ TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.CloseExploreRequest), obj.GetType());}
-        ProtoWriter.AppendExtensionData((IExtensible)((global::pomelo.area.CloseExploreRequest) obj), writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
   
 }
 
@@ -345,7 +345,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
           ProtoReader.NoteObject(new_obj, reader);
           obj = new_obj;
         }
-    reader.AppendExtensionData((IExtensible)((global::pomelo.area.CloseExploreRequest) obj));
+    reader.AppendExtensionData(obj);
         continue;
     }
   }
@@ -363,17 +363,17 @@ public sealed partial class ProtobufSerializer : TypeModel {
     private static void WriteCloseExploreResponse(global::pomelo.area.CloseExploreResponse obj, ProtoWriter writer){
   if(obj.GetType() != typeof(global::pomelo.area.CloseExploreResponse)){ TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.CloseExploreResponse), obj.GetType());}
   int field_code;
-  field_code = ((global::pomelo.area.CloseExploreResponse) obj).s2c_code;
+  field_code = obj.s2c_code;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(field_code, writer);
   string field_msg;
-  field_msg = ((global::pomelo.area.CloseExploreResponse) obj).s2c_msg;
+  field_msg = obj.s2c_msg;
   if (field_msg == null){ }
   else if(field_msg != "") {
     ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
     ProtoWriter.WriteString(field_msg, writer);
   } else { }
-        ProtoWriter.AppendExtensionData((IExtensible)((global::pomelo.area.CloseExploreResponse) obj), writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
   
 }
 
@@ -389,7 +389,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         }
     int field_code;
     field_code = reader.ReadInt32();
-          ((global::pomelo.area.CloseExploreResponse) obj).s2c_code = field_code;
+          obj.s2c_code = field_code;
         continue;
       case 2:
         if (obj == null){
@@ -399,7 +399,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         }
     string field_msg;
     field_msg = reader.ReadString();
-          if ((object) field_msg != null) ((global::pomelo.area.CloseExploreResponse) obj).s2c_msg = field_msg;
+          if (field_msg != null) obj.s2c_msg = field_msg;
         continue;
       default:
         if (obj == null){
@@ -407,7 +407,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
           ProtoReader.NoteObject(new_obj, reader);
           obj = new_obj;
         }
-    reader.AppendExtensionData((IExtensible)((global::pomelo.area.CloseExploreResponse) obj));
+    reader.AppendExtensionData(obj);
         continue;
     }
   }
@@ -425,18 +425,18 @@ public sealed partial class ProtobufSerializer : TypeModel {
     private static void WriteCloseFriendResultPush(global::pomelo.area.CloseFriendResultPush obj, ProtoWriter writer){
   if(obj.GetType() != typeof(global::pomelo.area.CloseFriendResultPush)){ TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.CloseFriendResultPush), obj.GetType());}
   int field_rid;
-  field_rid = ((global::pomelo.area.CloseFriendResultPush) obj).rid;
+  field_rid = obj.rid;
     // rid is written even when zero.
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(field_rid, writer);
   string field_rsp;
-  field_rsp = ((global::pomelo.area.CloseFriendResultPush) obj).rsp;
+  field_rsp = obj.rsp;
   if (field_rsp == null){ }
   else {
     ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
     ProtoWriter.WriteString(field_rsp, writer);
   }
-        ProtoWriter.AppendExtensionData((IExtensible)((global::pomelo.area.CloseFriendResultPush) obj), writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
   
 }
 
@@ -452,7 +452,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         }
     int field_rid;
     field_rid = reader.ReadInt32();
-          ((global::pomelo.area.CloseFriendResultPush) obj).rid = field_rid;
+          obj.rid = field_rid;
         continue;
       case 2:
         if (obj == null){
@@ -462,7 +462,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         }
     string field_rsp;
     field_rsp = reader.ReadString();
-          if ((object) field_rsp != null) ((global::pomelo.area.CloseFriendResultPush) obj).rsp = field_rsp;
+          if (field_rsp != null) obj.rsp = field_rsp;
         continue;
       default:
         if (obj == null){
@@ -470,7 +470,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
           ProtoReader.NoteObject(new_obj, reader);
           obj = new_obj;
         }
-    reader.AppendExtensionData((IExtensible)((global::pomelo.area.CloseFriendResultPush) obj));
+    reader.AppendExtensionData(obj);
         continue;
     }
   }
@@ -487,7 +487,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
     private static void WritecommonAwardPush(global::pomelo.area.commonAwardPush obj, ProtoWriter writer){
   if(obj.GetType() != typeof(global::pomelo.area.commonAwardPush)){ TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.commonAwardPush), obj.GetType());}
   global::pomelo.item.PrizeList field_s2c_prize_list;
-  field_s2c_prize_list = ((global::pomelo.area.commonAwardPush) obj).s2c_prize_list;
+  field_s2c_prize_list = obj.s2c_prize_list;
   if (field_s2c_prize_list == null){ }
   else {
     ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
@@ -495,7 +495,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
     WritePrizeList(field_s2c_prize_list, writer);
     ProtoWriter.EndSubItem(token_s2c_prize_list, writer);
   }
-        ProtoWriter.AppendExtensionData((IExtensible)((global::pomelo.area.commonAwardPush) obj), writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
   
 }
 
@@ -510,13 +510,13 @@ public sealed partial class ProtobufSerializer : TypeModel {
           obj = new_obj;
         }
     global::pomelo.item.PrizeList field_s2c_prize_list;
-    field_s2c_prize_list = ((global::pomelo.area.commonAwardPush) obj).s2c_prize_list;
+    field_s2c_prize_list = obj.s2c_prize_list;
     SubItemToken token_s2c_prize_list = ProtoReader.StartSubItem(reader);
     // Passing the existing list lets a repeated field 1 merge into one PrizeList and not replace
     // it.
     field_s2c_prize_list = ReadPrizeList(field_s2c_prize_list, reader);
     ProtoReader.EndSubItem(token_s2c_prize_list, reader);
-          if ((object) field_s2c_prize_list != null) ((global::pomelo.area.commonAwardPush) obj).s2c_prize_list = field_s2c_prize_list;
+          if (field_s2c_prize_list != null) obj.s2c_prize_list = field_s2c_prize_list;
         continue;
       default:
         if (obj == null){
@@ -524,7 +524,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
           ProtoReader.NoteObject(new_obj, reader);
           obj = new_obj;
         }
-    reader.AppendExtensionData((IExtensible)((global::pomelo.area.commonAwardPush) obj));
+    reader.AppendExtensionData(obj);
         continue;
     }
   }
@@ -541,10 +541,10 @@ public sealed partial class ProtobufSerializer : TypeModel {
     private static void WriteCompleteFindItemTaskRequest(global::pomelo.area.CompleteFindItemTaskRequest obj, ProtoWriter writer){
   if(obj.GetType() != typeof(global::pomelo.area.CompleteFindItemTaskRequest)){ TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.CompleteFindItemTaskRequest), obj.GetType());}
   int field_rewardIndex;
-  field_rewardIndex = ((global::pomelo.area.CompleteFindItemTaskRequest) obj).rewardIndex;
+  field_rewardIndex = obj.rewardIndex;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(field_rewardIndex, writer);
-        ProtoWriter.AppendExtensionData((IExtensible)((global::pomelo.area.CompleteFindItemTaskRequest) obj), writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
   
 }
 
@@ -560,7 +560,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         }
     int field_rewardIndex;
     field_rewardIndex = reader.ReadInt32();
-          ((global::pomelo.area.CompleteFindItemTaskRequest) obj).rewardIndex = field_rewardIndex;
+          obj.rewardIndex = field_rewardIndex;
         continue;
       default:
         if (obj == null){
@@ -568,7 +568,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
           ProtoReader.NoteObject(new_obj, reader);
           obj = new_obj;
         }
-    reader.AppendExtensionData((IExtensible)((global::pomelo.area.CompleteFindItemTaskRequest) obj));
+    reader.AppendExtensionData(obj);
         continue;
     }
   }
@@ -586,17 +586,17 @@ public sealed partial class ProtobufSerializer : TypeModel {
     private static void WriteCompleteFindItemTaskResponse(global::pomelo.area.CompleteFindItemTaskResponse obj, ProtoWriter writer){
   if(obj.GetType() != typeof(global::pomelo.area.CompleteFindItemTaskResponse)){ TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.CompleteFindItemTaskResponse), obj.GetType());}
   int field_code;
-  field_code = ((global::pomelo.area.CompleteFindItemTaskResponse) obj).s2c_code;
+  field_code = obj.s2c_code;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(field_code, writer);
   string field_msg;
-  field_msg = ((global::pomelo.area.CompleteFindItemTaskResponse) obj).s2c_msg;
+  field_msg = obj.s2c_msg;
   if (field_msg == null){ }
   else if(field_msg != "") {
     ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
     ProtoWriter.WriteString(field_msg, writer);
   } else { }
-        ProtoWriter.AppendExtensionData((IExtensible)((global::pomelo.area.CompleteFindItemTaskResponse) obj), writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
   
 }
 
@@ -612,7 +612,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         }
     int field_code;
     field_code = reader.ReadInt32();
-          ((global::pomelo.area.CompleteFindItemTaskResponse) obj).s2c_code = field_code;
+          obj.s2c_code = field_code;
         continue;
       case 2:
         if (obj == null){
@@ -622,7 +622,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         }
     string field_msg;
     field_msg = reader.ReadString();
-          if ((object) field_msg != null) ((global::pomelo.area.CompleteFindItemTaskResponse) obj).s2c_msg = field_msg;
+          if (field_msg != null) obj.s2c_msg = field_msg;
         continue;
       default:
         if (obj == null){
@@ -630,7 +630,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
           ProtoReader.NoteObject(new_obj, reader);
           obj = new_obj;
         }
-    reader.AppendExtensionData((IExtensible)((global::pomelo.area.CompleteFindItemTaskResponse) obj));
+    reader.AppendExtensionData(obj);
         continue;
     }
   }
@@ -648,14 +648,14 @@ public sealed partial class ProtobufSerializer : TypeModel {
     private static void WriteCost(global::pomelo.area.Cost obj, ProtoWriter writer){
   if(obj.GetType() != typeof(global::pomelo.area.Cost)){ TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.Cost), obj.GetType());}
   int field_money_type;
-  field_money_type = ((global::pomelo.area.Cost) obj).money_type;
+  field_money_type = obj.money_type;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(field_money_type, writer);
   int field_money;
-  field_money = ((global::pomelo.area.Cost) obj).money;
+  field_money = obj.money;
     ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
     ProtoWriter.WriteInt32(field_money, writer);
-        ProtoWriter.AppendExtensionData((IExtensible)((global::pomelo.area.Cost) obj), writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
   
 }
 
@@ -675,7 +675,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         }
     int field_money_type;
     field_money_type = reader.ReadInt32();
-          ((global::pomelo.area.Cost) obj).money_type = field_money_type;
+          obj.money_type = field_money_type;
         continue;
       case 2:
         if (obj == null){
@@ -685,7 +685,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         }
     int field_money;
     field_money = reader.ReadInt32();
-          ((global::pomelo.area.Cost) obj).money = field_money;
+          obj.money = field_money;
         continue;
       default:
         if (obj == null){
@@ -693,7 +693,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
           ProtoReader.NoteObject(new_obj, reader);
           obj = new_obj;
         }
-    reader.AppendExtensionData((IExtensible)((global::pomelo.area.Cost) obj));
+    reader.AppendExtensionData(obj);
         continue;
     }
   }
@@ -710,10 +710,10 @@ public sealed partial class ProtobufSerializer : TypeModel {
     private static void WritecreateMokuTeamRequest(global::pomelo.area.createMokuTeamRequest obj, ProtoWriter writer){
   if(obj.GetType() != typeof(global::pomelo.area.createMokuTeamRequest)){ TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.createMokuTeamRequest), obj.GetType());}
   int field_id;
-  field_id = ((global::pomelo.area.createMokuTeamRequest) obj).id;
+  field_id = obj.id;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(field_id, writer);
-        ProtoWriter.AppendExtensionData((IExtensible)((global::pomelo.area.createMokuTeamRequest) obj), writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
   
 }
 
@@ -729,7 +729,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
         }
     int field_id;
     field_id = reader.ReadInt32();
-          ((global::pomelo.area.createMokuTeamRequest) obj).id = field_id;
+          obj.id = field_id;
         continue;
       default:
         if (obj == null){
@@ -737,7 +737,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
           ProtoReader.NoteObject(new_obj, reader);
           obj = new_obj;
         }
-    reader.AppendExtensionData((IExtensible)((global::pomelo.area.createMokuTeamRequest) obj));
+    reader.AppendExtensionData(obj);
         continue;
     }
   }
@@ -751,11 +751,11 @@ public sealed partial class ProtobufSerializer : TypeModel {
     private static void WritecreateMokuTeamResponse(global::pomelo.area.createMokuTeamResponse obj, ProtoWriter writer){
   if(obj.GetType() != typeof(global::pomelo.area.createMokuTeamResponse)){ TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.createMokuTeamResponse), obj.GetType());}
   int field_code;
-  field_code = ((global::pomelo.area.createMokuTeamResponse) obj).s2c_code;
+  field_code = obj.s2c_code;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(field_code, writer);
   string field_msg;
-  field_msg = ((global::pomelo.area.createMokuTeamResponse) obj).s2c_msg;
+  field_msg = obj.s2c_msg;
   if (field_msg == null){ }
   else if(field_msg != "") {
     ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
@@ -763,11 +763,11 @@ public sealed partial class ProtobufSerializer : TypeModel {
   } else { }
   // index is written even when zero, unlike the optional grid field in CheckExploreResponse.
   int field_index;
-  field_index = ((global::pomelo.area.createMokuTeamResponse) obj).index;
+  field_index = obj.index;
     ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
     ProtoWriter.WriteInt32(field_index, writer);
   List<global::pomelo.area.mokuMemInfo> field_s2c_teaminfo;
-  field_s2c_teaminfo = ((global::pomelo.area.createMokuTeamResponse) obj).s2c_teaminfo;
+  field_s2c_teaminfo = obj.s2c_teaminfo;
   // A null list writes nothing and an empty list also writes nothing, so the two cannot be told
   // apart on the wire.
   if (field_s2c_teaminfo == null){ }
@@ -785,7 +785,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
     ProtoWriter.EndSubItem(token_s2c_teaminfo, writer);
     }
   }
-        ProtoWriter.AppendExtensionData((IExtensible)((global::pomelo.area.createMokuTeamResponse) obj), writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
   
 }
 } // end class
