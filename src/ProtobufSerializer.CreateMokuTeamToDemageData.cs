@@ -23,7 +23,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
               // The new object is registered with the reader before any field is filled. This
               // keeps the reader's object tracking in step with the order in which objects are
               // created.
-              ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
             instance.s2c_code = reader.ReadInt32();
             continue;
@@ -31,7 +31,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (instance == null)
             {
               instance = new pomelo.area.createMokuTeamResponse();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
             string str = reader.ReadString();
             // A null result leaves any value already on the instance in place.
@@ -45,7 +45,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (instance == null)
             {
               instance = new pomelo.area.createMokuTeamResponse();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
             instance.index = reader.ReadInt32();
             continue;
@@ -53,7 +53,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (instance == null)
             {
               instance = new pomelo.area.createMokuTeamResponse();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
             // Repeated field of nested member records. Items are appended to the list already on
             // the instance, so merging into an existing reply adds to its members rather than
@@ -72,7 +72,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
               ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
               // Null is passed, so every member is a new object, even when several arrive in a
               // row.
-              pomelo.area.mokuMemInfo instance1 = ProtobufSerializer.ReadmokuMemInfo((pomelo.area.mokuMemInfo) null, reader);
+              pomelo.area.mokuMemInfo instance1 = ProtobufSerializer.ReadmokuMemInfo(null, reader);
               ProtoBuf.ProtoReader.EndSubItem(token, reader);
               list.Add(instance1);
             }
@@ -83,11 +83,11 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (instance == null)
             {
               instance = new pomelo.area.createMokuTeamResponse();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
             // Unknown field numbers are kept on the instance. The matching writer appends them
             // again, so fields added by a newer peer survive a read and write round trip.
-            reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
+            reader.AppendExtensionData(instance);
             continue;
         }
       }
@@ -96,7 +96,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
       if (instance == null)
       {
         instance = new pomelo.area.createMokuTeamResponse();
-        ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+        ProtoBuf.ProtoReader.NoteObject(instance, reader);
       }
       return instance;
     }
@@ -154,7 +154,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
         // StartSubItem reserves room for the length prefix, and EndSubItem fills it in after the
         // nested list has been written.
-        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) itemReward, writer);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(itemReward, writer);
         ProtobufSerializer.WritePrizeList(itemReward, writer);
         ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
@@ -162,7 +162,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
       if (itemDaily != null)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, writer);
-        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) itemDaily, writer);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(itemDaily, writer);
         ProtobufSerializer.WritePrizeList(itemDaily, writer);
         ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
@@ -191,7 +191,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteInt32(num6, writer);
       }
       // Unknown fields kept from an earlier read go out last, after all the known fields.
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, writer);
+      ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
 
     /// <summary>
@@ -211,7 +211,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (instance == null)
             {
               instance = new pomelo.area.DailyFundInfo();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
             instance.id = reader.ReadInt32();
             continue;
@@ -219,7 +219,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (instance == null)
             {
               instance = new pomelo.area.DailyFundInfo();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
             string str1 = reader.ReadString();
             if (str1 != null)
@@ -232,7 +232,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (instance == null)
             {
               instance = new pomelo.area.DailyFundInfo();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
             string str2 = reader.ReadString();
             if (str2 != null)
@@ -245,7 +245,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (instance == null)
             {
               instance = new pomelo.area.DailyFundInfo();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
             string str3 = reader.ReadString();
             if (str3 != null)
@@ -258,7 +258,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (instance == null)
             {
               instance = new pomelo.area.DailyFundInfo();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
             instance.real_price = reader.ReadInt32();
             continue;
@@ -266,7 +266,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (instance == null)
             {
               instance = new pomelo.area.DailyFundInfo();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
             // The existing prize list is passed in, so a repeated field 6 merges into one list
             // instead of the last copy winning.
@@ -286,7 +286,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (instance == null)
             {
               instance = new pomelo.area.DailyFundInfo();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
             // This reuses the variable declared under case 6. Switch sections share one scope, and
             // it is assigned here before it is used.
@@ -305,7 +305,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (instance == null)
             {
               instance = new pomelo.area.DailyFundInfo();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
             instance.fund_type = reader.ReadInt32();
             continue;
@@ -313,7 +313,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (instance == null)
             {
               instance = new pomelo.area.DailyFundInfo();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
             instance.is_buy = reader.ReadInt32();
             continue;
@@ -321,7 +321,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (instance == null)
             {
               instance = new pomelo.area.DailyFundInfo();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
             instance.is_accept = reader.ReadInt32();
             continue;
@@ -329,7 +329,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (instance == null)
             {
               instance = new pomelo.area.DailyFundInfo();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
             instance.exist_time = reader.ReadInt32();
             continue;
@@ -337,16 +337,16 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (instance == null)
             {
               instance = new pomelo.area.DailyFundInfo();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
+            reader.AppendExtensionData(instance);
             continue;
         }
       }
       if (instance == null)
       {
         instance = new pomelo.area.DailyFundInfo();
-        ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+        ProtoBuf.ProtoReader.NoteObject(instance, reader);
       }
       return instance;
     }
@@ -364,7 +364,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
       int num = instance.c2s_taskId;
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(num, writer);
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, writer);
+      ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
 
     /// <summary>
@@ -384,7 +384,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (instance == null)
             {
               instance = new pomelo.area.DeliveryTaskRequest();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
             instance.c2s_taskId = reader.ReadInt32();
             continue;
@@ -392,16 +392,16 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (instance == null)
             {
               instance = new pomelo.area.DeliveryTaskRequest();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
+            reader.AppendExtensionData(instance);
             continue;
         }
       }
       if (instance == null)
       {
         instance = new pomelo.area.DeliveryTaskRequest();
-        ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+        ProtoBuf.ProtoReader.NoteObject(instance, reader);
       }
       return instance;
     }
@@ -425,7 +425,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
         ProtoBuf.ProtoWriter.WriteString(s2cMsg, writer);
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, writer);
+      ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
 
     /// <summary>
@@ -444,7 +444,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (instance == null)
             {
               instance = new pomelo.area.DeliveryTaskResponse();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
             instance.s2c_code = reader.ReadInt32();
             continue;
@@ -452,7 +452,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (instance == null)
             {
               instance = new pomelo.area.DeliveryTaskResponse();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
             string str = reader.ReadString();
             if (str != null)
@@ -465,16 +465,16 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (instance == null)
             {
               instance = new pomelo.area.DeliveryTaskResponse();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
+            reader.AppendExtensionData(instance);
             continue;
         }
       }
       if (instance == null)
       {
         instance = new pomelo.area.DeliveryTaskResponse();
-        ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+        ProtoBuf.ProtoReader.NoteObject(instance, reader);
       }
       return instance;
     }
@@ -499,7 +499,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
           ProtoBuf.ProtoWriter.WriteInt32(int32, writer);
         }
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, writer);
+      ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
 
     /// <summary>
@@ -519,7 +519,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (instance == null)
             {
               instance = new pomelo.area.DelModuleListPush();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
             System.Collections.Generic.List<int> intList1 = instance.modules;
             if (intList1 == null)
@@ -554,16 +554,16 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (instance == null)
             {
               instance = new pomelo.area.DelModuleListPush();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
+            reader.AppendExtensionData(instance);
             continue;
         }
       }
       if (instance == null)
       {
         instance = new pomelo.area.DelModuleListPush();
-        ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+        ProtoBuf.ProtoReader.NoteObject(instance, reader);
       }
       return instance;
     }
@@ -587,7 +587,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
       int isSelf = instance.is_self;
       ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(isSelf, writer);
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, writer);
+      ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
 
     /// <summary>
@@ -606,7 +606,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (instance == null)
             {
               instance = new pomelo.area.delMokuTeamMem();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
             instance.index = reader.ReadInt32();
             continue;
@@ -614,7 +614,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (instance == null)
             {
               instance = new pomelo.area.delMokuTeamMem();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
             instance.leader_index = reader.ReadInt32();
             continue;
@@ -622,7 +622,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (instance == null)
             {
               instance = new pomelo.area.delMokuTeamMem();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
             instance.is_self = reader.ReadInt32();
             continue;
@@ -630,16 +630,16 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (instance == null)
             {
               instance = new pomelo.area.delMokuTeamMem();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
+            reader.AppendExtensionData(instance);
             continue;
         }
       }
       if (instance == null)
       {
         instance = new pomelo.area.delMokuTeamMem();
-        ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+        ProtoBuf.ProtoReader.NoteObject(instance, reader);
       }
       return instance;
     }
@@ -666,7 +666,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(usedPetPos, writer);
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, writer);
+      ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
 
     /// <summary>
@@ -685,7 +685,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (instance == null)
             {
               instance = new pomelo.area.DelPetPush();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
             instance.pet_pos = reader.ReadInt32();
             continue;
@@ -693,7 +693,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (instance == null)
             {
               instance = new pomelo.area.DelPetPush();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
             instance.used_pet_pos = reader.ReadInt32();
             continue;
@@ -701,16 +701,16 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (instance == null)
             {
               instance = new pomelo.area.DelPetPush();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
+            reader.AppendExtensionData(instance);
             continue;
         }
       }
       if (instance == null)
       {
         instance = new pomelo.area.DelPetPush();
-        ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+        ProtoBuf.ProtoReader.NoteObject(instance, reader);
       }
       return instance;
     }
@@ -737,7 +737,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(index, writer);
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, writer);
+      ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
 
     /// <summary>
@@ -756,7 +756,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (instance == null)
             {
               instance = new pomelo.area.DelPhotoRequest();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
             instance.type = reader.ReadInt32();
             continue;
@@ -764,7 +764,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (instance == null)
             {
               instance = new pomelo.area.DelPhotoRequest();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
             instance.index = reader.ReadInt32();
             continue;
@@ -772,16 +772,16 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (instance == null)
             {
               instance = new pomelo.area.DelPhotoRequest();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
+            reader.AppendExtensionData(instance);
             continue;
         }
       }
       if (instance == null)
       {
         instance = new pomelo.area.DelPhotoRequest();
-        ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+        ProtoBuf.ProtoReader.NoteObject(instance, reader);
       }
       return instance;
     }
@@ -804,7 +804,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
         ProtoBuf.ProtoWriter.WriteString(s2cMsg, writer);
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, writer);
+      ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
 
     /// <summary>
@@ -823,7 +823,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (instance == null)
             {
               instance = new pomelo.area.DelPhotoResponse();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
             instance.s2c_code = reader.ReadInt32();
             continue;
@@ -831,7 +831,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (instance == null)
             {
               instance = new pomelo.area.DelPhotoResponse();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
             string str = reader.ReadString();
             if (str != null)
@@ -844,16 +844,16 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (instance == null)
             {
               instance = new pomelo.area.DelPhotoResponse();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
+            reader.AppendExtensionData(instance);
             continue;
         }
       }
       if (instance == null)
       {
         instance = new pomelo.area.DelPhotoResponse();
-        ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+        ProtoBuf.ProtoReader.NoteObject(instance, reader);
       }
       return instance;
     }
@@ -884,7 +884,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(id, writer);
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, writer);
+      ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
 
     /// <summary>
@@ -903,7 +903,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (instance == null)
             {
               instance = new pomelo.area.demageData();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
             // An empty name read from the wire is stored as read. Only null keeps the previous
             // value.
@@ -918,7 +918,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (instance == null)
             {
               instance = new pomelo.area.demageData();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
             instance.damage = reader.ReadInt32();
             continue;
@@ -926,7 +926,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (instance == null)
             {
               instance = new pomelo.area.demageData();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
             instance.id = reader.ReadInt32();
             continue;
@@ -934,16 +934,16 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (instance == null)
             {
               instance = new pomelo.area.demageData();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
+            reader.AppendExtensionData(instance);
             continue;
         }
       }
       if (instance == null)
       {
         instance = new pomelo.area.demageData();
-        ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+        ProtoBuf.ProtoReader.NoteObject(instance, reader);
       }
       return instance;
     }
