@@ -12,7 +12,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted, because this writer emits the base fields alone and
         // would silently drop anything a subclass adds.
-        if ((object)((object)a).GetType() != (object)typeof(global::pomelo.area.developPetSkillRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.developPetSkillRequest), ((object)a).GetType());
+        if (a.GetType() != typeof(global::pomelo.area.developPetSkillRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.developPetSkillRequest), a.GetType());
         // Zero is treated as "not set" and left off the wire. The reader then leaves the field at
         // its constructor value, so a zero only round-trips if that value is also zero.
         int f = a.@pet_pos;
@@ -56,21 +56,21 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                 case 1:
                     // The instance is created and registered before its first value is read, so
                     // the reader's object tracking sees it in the same order as the writer did.
-                    if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.developPetSkillRequest(), b);
+                    if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.developPetSkillRequest(), b);
                     {
                         var __typed_val = b.ReadInt32();
                         a.@pet_pos = __typed_val;
                     }
                     break;
                 case 2:
-                    if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.developPetSkillRequest(), b);
+                    if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.developPetSkillRequest(), b);
                     {
                         var __typed_val = b.ReadInt32();
                         a.@skill_pos = __typed_val;
                     }
                     break;
                 case 3:
-                    if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.developPetSkillRequest(), b);
+                    if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.developPetSkillRequest(), b);
                     {
                         var __typed_val = b.ReadInt32();
                         a.@skill_item = __typed_val;
@@ -79,17 +79,17 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                 // Field numbers this method does not know are kept as extension data rather than
                 // dropped. The writer then appends them back.
                 default:
-                    if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.developPetSkillRequest(), b);
+                    if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.developPetSkillRequest(), b);
                     b.AppendExtensionData(a);
                     break;
             }
         // An empty payload still returns a new default instance rather than null.
-        if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.developPetSkillRequest(), b);
+        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.developPetSkillRequest(), b);
         return a;
     }
     private static void WritedevelopPetSkillResponse(global::pomelo.area.developPetSkillResponse a, global::ProtoBuf.ProtoWriter b)
     {
-        if ((object)((object)a).GetType() != (object)typeof(global::pomelo.area.developPetSkillResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.developPetSkillResponse), ((object)a).GetType());
+        if (a.GetType() != typeof(global::pomelo.area.developPetSkillResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.developPetSkillResponse), a.GetType());
         // s2c_code has no default check, so it is always sent, even when 0. A reader can therefore
         // tell "code 0" from "field absent".
         int i = a.@s2c_code;
@@ -146,14 +146,14 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         while ((i = b.ReadFieldHeader()) > 0) switch (i)
             {
                 case 1:
-                    if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.developPetSkillResponse(), b);
+                    if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.developPetSkillResponse(), b);
                     {
                         var __typed_val = b.ReadInt32();
                         a.@s2c_code = __typed_val;
                     }
                     break;
                 case 2:
-                    if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.developPetSkillResponse(), b);
+                    if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.developPetSkillResponse(), b);
                     {
                         var __typed_val = b.ReadString();
                         // A null result is not stored, so the field keeps its previous or
@@ -162,51 +162,51 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     }
                     break;
                 case 3:
-                    if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.developPetSkillResponse(), b);
+                    if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.developPetSkillResponse(), b);
                     {
                         var __typed_val = b.ReadInt32();
                         a.@cur_exp = __typed_val;
                     }
                     break;
                 case 4:
-                    if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.developPetSkillResponse(), b);
+                    if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.developPetSkillResponse(), b);
                     {
                         var __typed_val = b.ReadInt32();
                         a.@max_exp = __typed_val;
                     }
                     break;
                 case 5:
-                    if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.developPetSkillResponse(), b);
+                    if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.developPetSkillResponse(), b);
                     {
                         var __typed_val = b.ReadInt32();
                         a.@cur_level = __typed_val;
                     }
                     break;
                 case 6:
-                    if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.developPetSkillResponse(), b);
+                    if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.developPetSkillResponse(), b);
                     {
                         var __typed_val = b.ReadString();
                         if (__typed_val != null) a.@next_level_desc = __typed_val;
                     }
                     break;
                 case 7:
-                    if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.developPetSkillResponse(), b);
+                    if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.developPetSkillResponse(), b);
                     {
                         var __typed_val = b.ReadString();
                         if (__typed_val != null) a.@skill_name = __typed_val;
                     }
                     break;
                 default:
-                    if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.developPetSkillResponse(), b);
+                    if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.developPetSkillResponse(), b);
                     b.AppendExtensionData(a);
                     break;
             }
-        if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.developPetSkillResponse(), b);
+        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.developPetSkillResponse(), b);
         return a;
     }
     private static void WriteDiamondNotEnoughPush(global::pomelo.area.DiamondNotEnoughPush a, global::ProtoBuf.ProtoWriter b)
     {
-        if ((object)((object)a).GetType() != (object)typeof(global::pomelo.area.DiamondNotEnoughPush)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.DiamondNotEnoughPush), ((object)a).GetType());
+        if (a.GetType() != typeof(global::pomelo.area.DiamondNotEnoughPush)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.DiamondNotEnoughPush), a.GetType());
         int f = a.@type;
         if (f != default(int))
         {
@@ -221,23 +221,23 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         while ((i = b.ReadFieldHeader()) > 0) switch (i)
             {
                 case 1:
-                    if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.DiamondNotEnoughPush(), b);
+                    if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.DiamondNotEnoughPush(), b);
                     {
                         var __typed_val = b.ReadInt32();
                         a.@type = __typed_val;
                     }
                     break;
                 default:
-                    if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.DiamondNotEnoughPush(), b);
+                    if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.DiamondNotEnoughPush(), b);
                     b.AppendExtensionData(a);
                     break;
             }
-        if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.DiamondNotEnoughPush(), b);
+        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.DiamondNotEnoughPush(), b);
         return a;
     }
     private static void WritedungeonAwardStep(global::pomelo.area.dungeonAwardStep a, global::ProtoBuf.ProtoWriter b)
     {
-        if ((object)((object)a).GetType() != (object)typeof(global::pomelo.area.dungeonAwardStep)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.dungeonAwardStep), ((object)a).GetType());
+        if (a.GetType() != typeof(global::pomelo.area.dungeonAwardStep)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.dungeonAwardStep), a.GetType());
         int i = a.@get_money;
         if (i != default(int))
         {
@@ -277,21 +277,21 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         while ((i = b.ReadFieldHeader()) > 0) switch (i)
             {
                 case 1:
-                    if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.dungeonAwardStep(), b);
+                    if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.dungeonAwardStep(), b);
                     {
                         var __typed_val = b.ReadInt32();
                         a.@get_money = __typed_val;
                     }
                     break;
                 case 2:
-                    if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.dungeonAwardStep(), b);
+                    if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.dungeonAwardStep(), b);
                     {
                         var __typed_val = b.ReadInt32();
                         a.@ap_value = __typed_val;
                     }
                     break;
                 case 3:
-                    if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.dungeonAwardStep(), b);
+                    if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.dungeonAwardStep(), b);
                     {
                         // Elements are added to any list already present, so merging into an
                         // existing instance appends to it rather than replacing it.
@@ -314,16 +314,16 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     }
                     break;
                 default:
-                    if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.dungeonAwardStep(), b);
+                    if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.dungeonAwardStep(), b);
                     b.AppendExtensionData(a);
                     break;
             }
-        if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.dungeonAwardStep(), b);
+        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.dungeonAwardStep(), b);
         return a;
     }
     private static void WritedungeonGroupData(global::pomelo.area.dungeonGroupData a, global::ProtoBuf.ProtoWriter b)
     {
-        if ((object)((object)a).GetType() != (object)typeof(global::pomelo.area.dungeonGroupData)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.dungeonGroupData), ((object)a).GetType());
+        if (a.GetType() != typeof(global::pomelo.area.dungeonGroupData)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.dungeonGroupData), a.GetType());
         // A null list writes no field 1 at all, so an absent group and an empty group look the
         // same on the wire.
         global::System.Collections.Generic.List<global::pomelo.area.teamDungeonNewInfo> i = a.@s2c_detalinfo;
@@ -348,7 +348,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         while ((i = b.ReadFieldHeader()) > 0) switch (i)
             {
                 case 1:
-                    if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.dungeonGroupData(), b);
+                    if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.dungeonGroupData(), b);
                     {
                         var __typed_val = a.@s2c_detalinfo;
                         if (__typed_val == null) __typed_val = new global::System.Collections.Generic.List<global::pomelo.area.teamDungeonNewInfo>();
@@ -367,16 +367,16 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     }
                     break;
                 default:
-                    if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.dungeonGroupData(), b);
+                    if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.dungeonGroupData(), b);
                     b.AppendExtensionData(a);
                     break;
             }
-        if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.dungeonGroupData(), b);
+        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.dungeonGroupData(), b);
         return a;
     }
     private static void WritedungeonStart(global::pomelo.area.dungeonStart a, global::ProtoBuf.ProtoWriter b)
     {
-        if ((object)((object)a).GetType() != (object)typeof(global::pomelo.area.dungeonStart)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.dungeonStart), ((object)a).GetType());
+        if (a.GetType() != typeof(global::pomelo.area.dungeonStart)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.dungeonStart), a.GetType());
         // This message has no known fields, so only preserved unknown fields are written. An
         // instance with no such fields produces an empty payload.
         global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
@@ -389,17 +389,17 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         while ((i = b.ReadFieldHeader()) > 0) switch (i)
             {
                 default:
-                    if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.dungeonStart(), b);
+                    if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.dungeonStart(), b);
                     b.AppendExtensionData(a);
                     break;
             }
         // An empty payload is still valid and yields a default instance.
-        if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.dungeonStart(), b);
+        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.dungeonStart(), b);
         return a;
     }
     private static void WriteEndEventRequest(global::pomelo.area.EndEventRequest a, global::ProtoBuf.ProtoWriter b)
     {
-        if ((object)((object)a).GetType() != (object)typeof(global::pomelo.area.EndEventRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.EndEventRequest), ((object)a).GetType());
+        if (a.GetType() != typeof(global::pomelo.area.EndEventRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.EndEventRequest), a.GetType());
         // There are no declared fields, so the output is empty unless unknown fields were kept
         // from an earlier read.
         global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
@@ -410,16 +410,16 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         while ((i = b.ReadFieldHeader()) > 0) switch (i)
             {
                 default:
-                    if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.EndEventRequest(), b);
+                    if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.EndEventRequest(), b);
                     b.AppendExtensionData(a);
                     break;
             }
-        if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.EndEventRequest(), b);
+        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.EndEventRequest(), b);
         return a;
     }
     private static void WriteEndEventResponse(global::pomelo.area.EndEventResponse a, global::ProtoBuf.ProtoWriter b)
     {
-        if ((object)((object)a).GetType() != (object)typeof(global::pomelo.area.EndEventResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.EndEventResponse), ((object)a).GetType());
+        if (a.GetType() != typeof(global::pomelo.area.EndEventResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.EndEventResponse), a.GetType());
         // The code is always sent, even when it is 0. The remaining counts are sent only when they
         // are non-zero.
         int i = a.@s2c_code;
@@ -459,14 +459,14 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         while ((i = b.ReadFieldHeader()) > 0) switch (i)
             {
                 case 1:
-                    if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.EndEventResponse(), b);
+                    if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.EndEventResponse(), b);
                     {
                         var __typed_val = b.ReadInt32();
                         a.@s2c_code = __typed_val;
                     }
                     break;
                 case 2:
-                    if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.EndEventResponse(), b);
+                    if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.EndEventResponse(), b);
                     {
                         var __typed_val = b.ReadString();
                         // A null string is not stored.
@@ -474,37 +474,37 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     }
                     break;
                 case 3:
-                    if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.EndEventResponse(), b);
+                    if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.EndEventResponse(), b);
                     {
                         var __typed_val = b.ReadInt32();
                         a.@dice_count = __typed_val;
                     }
                     break;
                 case 4:
-                    if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.EndEventResponse(), b);
+                    if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.EndEventResponse(), b);
                     {
                         var __typed_val = b.ReadInt32();
                         a.@fix_count = __typed_val;
                     }
                     break;
                 case 5:
-                    if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.EndEventResponse(), b);
+                    if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.EndEventResponse(), b);
                     {
                         var __typed_val = b.ReadInt32();
                         a.@reset_count = __typed_val;
                     }
                     break;
                 default:
-                    if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.EndEventResponse(), b);
+                    if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.EndEventResponse(), b);
                     b.AppendExtensionData(a);
                     break;
             }
-        if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.EndEventResponse(), b);
+        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.EndEventResponse(), b);
         return a;
     }
     private static void WriteEndExploreTaskRequest(global::pomelo.area.EndExploreTaskRequest a, global::ProtoBuf.ProtoWriter b)
     {
-        if ((object)((object)a).GetType() != (object)typeof(global::pomelo.area.EndExploreTaskRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.EndExploreTaskRequest), ((object)a).GetType());
+        if (a.GetType() != typeof(global::pomelo.area.EndExploreTaskRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.EndExploreTaskRequest), a.GetType());
         // taskId has no default check, so field 1 is always sent, even for task 0. The header byte
         // is 0x08; for example, task 7 is sent as 08 07.
         int i = a.@taskId;
@@ -518,7 +518,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         while ((i = b.ReadFieldHeader()) > 0) switch (i)
             {
                 case 1:
-                    if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.EndExploreTaskRequest(), b);
+                    if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.EndExploreTaskRequest(), b);
                     {
                         var __typed_val = b.ReadInt32();
                         // If taskId is missing from the payload, the reader leaves it at its
@@ -527,16 +527,16 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     }
                     break;
                 default:
-                    if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.EndExploreTaskRequest(), b);
+                    if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.EndExploreTaskRequest(), b);
                     b.AppendExtensionData(a);
                     break;
             }
-        if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.EndExploreTaskRequest(), b);
+        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.EndExploreTaskRequest(), b);
         return a;
     }
     private static void WriteEndExploreTaskResponse(global::pomelo.area.EndExploreTaskResponse a, global::ProtoBuf.ProtoWriter b)
     {
-        if ((object)((object)a).GetType() != (object)typeof(global::pomelo.area.EndExploreTaskResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.EndExploreTaskResponse), ((object)a).GetType());
+        if (a.GetType() != typeof(global::pomelo.area.EndExploreTaskResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.EndExploreTaskResponse), a.GetType());
         int i = a.@s2c_code;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(i, b);
@@ -562,37 +562,37 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         while ((i = b.ReadFieldHeader()) > 0) switch (i)
             {
                 case 1:
-                    if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.EndExploreTaskResponse(), b);
+                    if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.EndExploreTaskResponse(), b);
                     {
                         var __typed_val = b.ReadInt32();
                         a.@s2c_code = __typed_val;
                     }
                     break;
                 case 2:
-                    if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.EndExploreTaskResponse(), b);
+                    if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.EndExploreTaskResponse(), b);
                     {
                         var __typed_val = b.ReadString();
                         if (__typed_val != null) a.@s2c_msg = __typed_val;
                     }
                     break;
                 case 3:
-                    if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.EndExploreTaskResponse(), b);
+                    if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.EndExploreTaskResponse(), b);
                     {
                         var __typed_val = b.ReadInt32();
                         a.@interrupt = __typed_val;
                     }
                     break;
                 default:
-                    if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.EndExploreTaskResponse(), b);
+                    if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.EndExploreTaskResponse(), b);
                     b.AppendExtensionData(a);
                     break;
             }
-        if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.EndExploreTaskResponse(), b);
+        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.EndExploreTaskResponse(), b);
         return a;
     }
     private static void WriteEndMoveRequest(global::pomelo.area.EndMoveRequest a, global::ProtoBuf.ProtoWriter b)
     {
-        if ((object)((object)a).GetType() != (object)typeof(global::pomelo.area.EndMoveRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.EndMoveRequest), ((object)a).GetType());
+        if (a.GetType() != typeof(global::pomelo.area.EndMoveRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.EndMoveRequest), a.GetType());
         // This message has no declared fields, so only retained unknown fields are written.
         global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
@@ -604,16 +604,16 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                 default:
                     // This message has no known fields, so every field read is kept as extension
                     // data.
-                    if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.EndMoveRequest(), b);
+                    if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.EndMoveRequest(), b);
                     b.AppendExtensionData(a);
                     break;
             }
-        if ((object)a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.EndMoveRequest(), b);
+        if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.EndMoveRequest(), b);
         return a;
     }
     private static void WriteEndMoveResponse(global::pomelo.area.EndMoveResponse a, global::ProtoBuf.ProtoWriter b)
     {
-        if ((object)((object)a).GetType() != (object)typeof(global::pomelo.area.EndMoveResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.EndMoveResponse), ((object)a).GetType());
+        if (a.GetType() != typeof(global::pomelo.area.EndMoveResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.EndMoveResponse), a.GetType());
         // The result code is always sent, even when it is 0.
         int i = a.@s2c_code;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
