@@ -72,11 +72,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     private static void WriteEnterBattleSceneRequest(pomelo.area.EnterBattleSceneRequest value, ProtoBuf.ProtoWriter dest) {
         // Only the exact type is accepted. A derived instance throws, because this writer emits
         // only the base fields and would silently lose anything the subclass adds.
-        bool flag = ((object)value).GetType() != (object)typeof(pomelo.area.EnterBattleSceneRequest);
-        if (flag) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnterBattleSceneRequest), ((object)value).GetType());
+        if (value.GetType() != typeof(pomelo.area.EnterBattleSceneRequest)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnterBattleSceneRequest), value.GetType());
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible) (value)), dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
     private static pomelo.area.EnterBattleSceneRequest ReadEnterBattleSceneRequest(pomelo.area.EnterBattleSceneRequest value, ProtoBuf.ProtoReader source) {
         int num;
@@ -98,9 +97,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         return value;
     }
     private static void WriteEnterBattleSceneResponse(pomelo.area.EnterBattleSceneResponse value, ProtoBuf.ProtoWriter dest) {
-        bool flag = ((object)value).GetType() != (object)typeof(pomelo.area.EnterBattleSceneResponse);
-        if (flag) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnterBattleSceneResponse), ((object)value).GetType());
+        if (value.GetType() != typeof(pomelo.area.EnterBattleSceneResponse)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnterBattleSceneResponse), value.GetType());
         }
         int s2c_code = value.s2c_code;
         // s2c_code is written even when it is 0, unlike the optional fields. With field 1 and wire
@@ -123,7 +121,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         // Extension data is written last, after the known fields in ascending field number order.
         // Fields captured while reading come back out unchanged, even though they now follow the
         // known ones.
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible) (value)), dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
     private static pomelo.area.EnterBattleSceneResponse ReadEnterBattleSceneResponse(pomelo.area.EnterBattleSceneResponse value, ProtoBuf.ProtoReader source) {
         int num;
@@ -178,16 +176,15 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         return value;
     }
     private static void WriteEnterFlagRequest(pomelo.area.EnterFlagRequest value, ProtoBuf.ProtoWriter dest) {
-        bool flag = ((object)value).GetType() != (object)typeof(pomelo.area.EnterFlagRequest);
-        if (flag) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnterFlagRequest), ((object)value).GetType());
+        if (value.GetType() != typeof(pomelo.area.EnterFlagRequest)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnterFlagRequest), value.GetType());
         }
         // unitId is always written, including 0, so the field is present on the wire for every
         // request.
         int unitId = value.unitId;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(unitId, dest);
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible) (value)), dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
     private static pomelo.area.EnterFlagRequest ReadEnterFlagRequest(pomelo.area.EnterFlagRequest value, ProtoBuf.ProtoReader source) {
         int num;
@@ -224,9 +221,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         return value;
     }
     private static void WriteEnterFlagResponse(pomelo.area.EnterFlagResponse value, ProtoBuf.ProtoWriter dest) {
-        bool flag = ((object)value).GetType() != (object)typeof(pomelo.area.EnterFlagResponse);
-        if (flag) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnterFlagResponse), ((object)value).GetType());
+        if (value.GetType() != typeof(pomelo.area.EnterFlagResponse)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnterFlagResponse), value.GetType());
         }
         int s2c_code = value.s2c_code;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -238,7 +234,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteString(s2c_msg, dest);
         } else {
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible) (value)), dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
     /// <summary>
     /// Same layout as the other responses: s2c_code in field 1 and s2c_msg in field 2, with unknown
@@ -293,9 +289,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         return value;
     }
     private static void WriteEnterGameRequest(pomelo.area.EnterGameRequest value, ProtoBuf.ProtoWriter dest) {
-        bool flag = ((object)value).GetType() != (object)typeof(pomelo.area.EnterGameRequest);
-        if (flag) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnterGameRequest), ((object)value).GetType());
+        if (value.GetType() != typeof(pomelo.area.EnterGameRequest)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnterGameRequest), value.GetType());
         }
         pomelo.area.ClientInfoP clientInfo = value.clientInfo;
         if (clientInfo == null) {
@@ -310,7 +305,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             WriteClientInfoP(clientInfo, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible) (value)), dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
     private static pomelo.area.EnterGameRequest ReadEnterGameRequest(pomelo.area.EnterGameRequest value, ProtoBuf.ProtoReader source) {
         int num;
@@ -362,9 +357,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         return value;
     }
     private static void WriteEnterGameResponse(pomelo.area.EnterGameResponse value, ProtoBuf.ProtoWriter dest) {
-        bool flag = ((object)value).GetType() != (object)typeof(pomelo.area.EnterGameResponse);
-        if (flag) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnterGameResponse), ((object)value).GetType());
+        if (value.GetType() != typeof(pomelo.area.EnterGameResponse)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnterGameResponse), value.GetType());
         }
         int s2c_code = value.s2c_code;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -376,7 +370,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteString(s2c_msg, dest);
         } else {
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible) (value)), dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
     private static pomelo.area.EnterGameResponse ReadEnterGameResponse(pomelo.area.EnterGameResponse value, ProtoBuf.ProtoReader source) {
         int num;
@@ -427,14 +421,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         return value;
     }
     private static void WriteEnterPointsRequest(pomelo.area.EnterPointsRequest value, ProtoBuf.ProtoWriter dest) {
-        bool flag = ((object)value).GetType() != (object)typeof(pomelo.area.EnterPointsRequest);
-        if (flag) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnterPointsRequest), ((object)value).GetType());
+        if (value.GetType() != typeof(pomelo.area.EnterPointsRequest)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnterPointsRequest), value.GetType());
         }
         int unitId = value.unitId;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(unitId, dest);
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible) (value)), dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
     private static pomelo.area.EnterPointsRequest ReadEnterPointsRequest(pomelo.area.EnterPointsRequest value, ProtoBuf.ProtoReader source) {
         int num;
@@ -471,9 +464,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         return value;
     }
     private static void WriteEnterPointsResponse(pomelo.area.EnterPointsResponse value, ProtoBuf.ProtoWriter dest) {
-        bool flag = ((object)value).GetType() != (object)typeof(pomelo.area.EnterPointsResponse);
-        if (flag) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnterPointsResponse), ((object)value).GetType());
+        if (value.GetType() != typeof(pomelo.area.EnterPointsResponse)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnterPointsResponse), value.GetType());
         }
         int s2c_code = value.s2c_code;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -485,7 +477,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteString(s2c_msg, dest);
         } else {
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible) (value)), dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
     /// <summary>
     /// Field numbers and null handling match the other response readers, so shared tooling can
@@ -540,16 +532,15 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         return value;
     }
     private static void WriteEnterPvPRequest(pomelo.area.EnterPvPRequest value, ProtoBuf.ProtoWriter dest) {
-        bool flag = ((object)value).GetType() != (object)typeof(pomelo.area.EnterPvPRequest);
-        if (flag) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnterPvPRequest), ((object)value).GetType());
+        if (value.GetType() != typeof(pomelo.area.EnterPvPRequest)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnterPvPRequest), value.GetType());
         }
         int rid = value.rid;
         // rid is always written, including 0. A reader of an older message sees field 1 on every
         // request.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(rid, dest);
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible) (value)), dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
     private static pomelo.area.EnterPvPRequest ReadEnterPvPRequest(pomelo.area.EnterPvPRequest value, ProtoBuf.ProtoReader source) {
         int num;
@@ -586,9 +577,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         return value;
     }
     private static void WriteEnterPvPResponse(pomelo.area.EnterPvPResponse value, ProtoBuf.ProtoWriter dest) {
-        bool flag = ((object)value).GetType() != (object)typeof(pomelo.area.EnterPvPResponse);
-        if (flag) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnterPvPResponse), ((object)value).GetType());
+        if (value.GetType() != typeof(pomelo.area.EnterPvPResponse)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnterPvPResponse), value.GetType());
         }
         int s2c_code = value.s2c_code;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -600,7 +590,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteString(s2c_msg, dest);
         } else {
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible) (value)), dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
     private static pomelo.area.EnterPvPResponse ReadEnterPvPResponse(pomelo.area.EnterPvPResponse value, ProtoBuf.ProtoReader source) {
         int num;
@@ -651,13 +641,12 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         return value;
     }
     private static void WriteEnterSceneRequest(pomelo.area.EnterSceneRequest value, ProtoBuf.ProtoWriter dest) {
-        bool flag = ((object)value).GetType() != (object)typeof(pomelo.area.EnterSceneRequest);
-        if (flag) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnterSceneRequest), ((object)value).GetType());
+        if (value.GetType() != typeof(pomelo.area.EnterSceneRequest)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnterSceneRequest), value.GetType());
         }
         // No known fields, so only preserved extension data is emitted. A freshly built instance
         // encodes to zero bytes.
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible) (value)), dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
     private static pomelo.area.EnterSceneRequest ReadEnterSceneRequest(pomelo.area.EnterSceneRequest value, ProtoBuf.ProtoReader source) {
         int num;
@@ -677,9 +666,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         return value;
     }
     private static void WriteEnterSceneResponse(pomelo.area.EnterSceneResponse value, ProtoBuf.ProtoWriter dest) {
-        bool flag = ((object)value).GetType() != (object)typeof(pomelo.area.EnterSceneResponse);
-        if (flag) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnterSceneResponse), ((object)value).GetType());
+        if (value.GetType() != typeof(pomelo.area.EnterSceneResponse)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.EnterSceneResponse), value.GetType());
         }
         int s2c_code = value.s2c_code;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -708,7 +696,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteInt32(s2c_lineIndex, dest);
         } else {
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible) (value)), dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
     private static pomelo.area.EnterSceneResponse ReadEnterSceneResponse(pomelo.area.EnterSceneResponse value, ProtoBuf.ProtoReader source) {
         int num;
@@ -792,11 +780,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     /// and is passed through as it was.
     /// </summary>
     private static void WriteepicInitRequest(pomelo.area.epicInitRequest value, ProtoBuf.ProtoWriter dest) {
-        bool flag = ((object)value).GetType() != (object)typeof(pomelo.area.epicInitRequest);
-        if (flag) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.epicInitRequest), ((object)value).GetType());
+        if (value.GetType() != typeof(pomelo.area.epicInitRequest)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.epicInitRequest), value.GetType());
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible) (value)), dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
     /// <summary>
     /// Every header in this message is unknown to this type and is kept as extension data. An empty
@@ -820,9 +807,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         return value;
     }
     private static void WriteepicInitResponse(pomelo.area.epicInitResponse value, ProtoBuf.ProtoWriter dest) {
-        bool flag = ((object)value).GetType() != (object)typeof(pomelo.area.epicInitResponse);
-        if (flag) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.epicInitResponse), ((object)value).GetType());
+        if (value.GetType() != typeof(pomelo.area.epicInitResponse)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(pomelo.area.epicInitResponse), value.GetType());
         }
         int s2c_code = value.s2c_code;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -862,7 +848,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         }
         // Preserved unknown fields are written after all group entries. Readers matching by field
         // number do not depend on this position.
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible) (value)), dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
     private static pomelo.area.epicInitResponse ReadepicInitResponse(pomelo.area.epicInitResponse value, ProtoBuf.ProtoReader source) {
         int num;
