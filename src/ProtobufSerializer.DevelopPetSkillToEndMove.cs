@@ -15,7 +15,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         if (a.GetType() != typeof(global::pomelo.area.developPetSkillRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.developPetSkillRequest), a.GetType());
         // Zero is treated as "not set" and left off the wire. The reader then leaves the field at
         // its constructor value, so a zero only round-trips if that value is also zero.
-        int f = a.@pet_pos;
+        int f = a.pet_pos;
         if (f != default(int))
         {
             // The header packs the field number and wire type as (1 << 3) | 0, which is the single
@@ -25,13 +25,13 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             // sent as 08 FF FF FF FF FF FF FF FF FF 01.
             global::ProtoBuf.ProtoWriter.WriteInt32(f, b);
         }
-        int g = a.@skill_pos;
+        int g = a.skill_pos;
         if (g != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(g, b);
         }
-        int h = a.@skill_item;
+        int h = a.skill_item;
         if (h != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
@@ -57,24 +57,15 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     // The instance is created and registered before its first value is read, so
                     // the reader's object tracking sees it in the same order as the writer did.
                     if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.developPetSkillRequest(), b);
-                    {
-                        var __typed_val = b.ReadInt32();
-                        a.@pet_pos = __typed_val;
-                    }
+                    a.pet_pos = b.ReadInt32();
                     break;
                 case 2:
                     if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.developPetSkillRequest(), b);
-                    {
-                        var __typed_val = b.ReadInt32();
-                        a.@skill_pos = __typed_val;
-                    }
+                    a.skill_pos = b.ReadInt32();
                     break;
                 case 3:
                     if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.developPetSkillRequest(), b);
-                    {
-                        var __typed_val = b.ReadInt32();
-                        a.@skill_item = __typed_val;
-                    }
+                    a.skill_item = b.ReadInt32();
                     break;
                 // Field numbers this method does not know are kept as extension data rather than
                 // dropped. The writer then appends them back.
@@ -92,10 +83,10 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         if (a.GetType() != typeof(global::pomelo.area.developPetSkillResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.developPetSkillResponse), a.GetType());
         // s2c_code has no default check, so it is always sent, even when 0. A reader can therefore
         // tell "code 0" from "field absent".
-        int i = a.@s2c_code;
+        int i = a.s2c_code;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(i, b);
-        string j = a.@s2c_msg;
+        string j = a.s2c_msg;
         // A null string and an empty string are both left off the wire. After a round trip they
         // cannot be told apart: the field keeps whatever value the constructor gave it.
         if (j == null) { }
@@ -106,32 +97,32 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
             global::ProtoBuf.ProtoWriter.WriteString(j, b);
         }
-        int k = a.@cur_exp;
+        int k = a.cur_exp;
         if (k != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(k, b);
         }
-        int l = a.@max_exp;
+        int l = a.max_exp;
         if (l != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(l, b);
         }
-        int m = a.@cur_level;
+        int m = a.cur_level;
         if (m != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(m, b);
         }
-        string n = a.@next_level_desc;
+        string n = a.next_level_desc;
         if (n == null) { }
         else if (n != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, b);
             global::ProtoBuf.ProtoWriter.WriteString(n, b);
         }
-        string o = a.@skill_name;
+        string o = a.skill_name;
         if (o == null) { }
         else if (o != "")
         {
@@ -147,53 +138,41 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.developPetSkillResponse(), b);
-                    {
-                        var __typed_val = b.ReadInt32();
-                        a.@s2c_code = __typed_val;
-                    }
+                    a.s2c_code = b.ReadInt32();
                     break;
                 case 2:
                     if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.developPetSkillResponse(), b);
                     {
-                        var __typed_val = b.ReadString();
+                        var text = b.ReadString();
                         // A null result is not stored, so the field keeps its previous or
                         // constructor value.
-                        if (__typed_val != null) a.@s2c_msg = __typed_val;
+                        if (text != null) a.s2c_msg = text;
                     }
                     break;
                 case 3:
                     if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.developPetSkillResponse(), b);
-                    {
-                        var __typed_val = b.ReadInt32();
-                        a.@cur_exp = __typed_val;
-                    }
+                    a.cur_exp = b.ReadInt32();
                     break;
                 case 4:
                     if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.developPetSkillResponse(), b);
-                    {
-                        var __typed_val = b.ReadInt32();
-                        a.@max_exp = __typed_val;
-                    }
+                    a.max_exp = b.ReadInt32();
                     break;
                 case 5:
                     if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.developPetSkillResponse(), b);
-                    {
-                        var __typed_val = b.ReadInt32();
-                        a.@cur_level = __typed_val;
-                    }
+                    a.cur_level = b.ReadInt32();
                     break;
                 case 6:
                     if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.developPetSkillResponse(), b);
                     {
-                        var __typed_val = b.ReadString();
-                        if (__typed_val != null) a.@next_level_desc = __typed_val;
+                        var text = b.ReadString();
+                        if (text != null) a.next_level_desc = text;
                     }
                     break;
                 case 7:
                     if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.developPetSkillResponse(), b);
                     {
-                        var __typed_val = b.ReadString();
-                        if (__typed_val != null) a.@skill_name = __typed_val;
+                        var text = b.ReadString();
+                        if (text != null) a.skill_name = text;
                     }
                     break;
                 default:
@@ -207,7 +186,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     private static void WriteDiamondNotEnoughPush(global::pomelo.area.DiamondNotEnoughPush a, global::ProtoBuf.ProtoWriter b)
     {
         if (a.GetType() != typeof(global::pomelo.area.DiamondNotEnoughPush)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.DiamondNotEnoughPush), a.GetType());
-        int f = a.@type;
+        int f = a.type;
         if (f != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
@@ -222,10 +201,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.DiamondNotEnoughPush(), b);
-                    {
-                        var __typed_val = b.ReadInt32();
-                        a.@type = __typed_val;
-                    }
+                    a.type = b.ReadInt32();
                     break;
                 default:
                     if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.DiamondNotEnoughPush(), b);
@@ -238,13 +214,13 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     private static void WritedungeonAwardStep(global::pomelo.area.dungeonAwardStep a, global::ProtoBuf.ProtoWriter b)
     {
         if (a.GetType() != typeof(global::pomelo.area.dungeonAwardStep)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.dungeonAwardStep), a.GetType());
-        int i = a.@get_money;
+        int i = a.get_money;
         if (i != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(i, b);
         }
-        int j = a.@ap_value;
+        int j = a.ap_value;
         if (j != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
@@ -252,7 +228,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         }
         // A null list writes nothing, and so does an empty list. The reader cannot tell the two
         // apart.
-        global::System.Collections.Generic.List<global::pomelo.item.ItemDetailInfoNew> k = a.@awardinfo;
+        global::System.Collections.Generic.List<global::pomelo.item.ItemDetailInfoNew> k = a.awardinfo;
         if (k != null)
         {
             global::System.Collections.Generic.List<global::pomelo.item.ItemDetailInfoNew> l = k;
@@ -264,9 +240,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                 // StartSubItem and EndSubItem must always be paired. EndSubItem back-fills the
                 // length prefix, and an unpaired call leaves the writer's length bookkeeping
                 // wrong.
-                var __ext = global::ProtoBuf.ProtoWriter.StartSubItem(m, b);
+                var token = global::ProtoBuf.ProtoWriter.StartSubItem(m, b);
                 WriteItemDetailInfoNew(m, b);
-                global::ProtoBuf.ProtoWriter.EndSubItem(__ext, b);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
             }
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
@@ -278,25 +254,19 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.dungeonAwardStep(), b);
-                    {
-                        var __typed_val = b.ReadInt32();
-                        a.@get_money = __typed_val;
-                    }
+                    a.get_money = b.ReadInt32();
                     break;
                 case 2:
                     if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.dungeonAwardStep(), b);
-                    {
-                        var __typed_val = b.ReadInt32();
-                        a.@ap_value = __typed_val;
-                    }
+                    a.ap_value = b.ReadInt32();
                     break;
                 case 3:
                     if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.dungeonAwardStep(), b);
                     {
                         // Elements are added to any list already present, so merging into an
                         // existing instance appends to it rather than replacing it.
-                        var __typed_val = a.@awardinfo;
-                        if (__typed_val == null) __typed_val = new global::System.Collections.Generic.List<global::pomelo.item.ItemDetailInfoNew>();
+                        var list = a.awardinfo;
+                        if (list == null) list = new global::System.Collections.Generic.List<global::pomelo.item.ItemDetailInfoNew>();
                         // The field number is captured so the loop below can consume a run of
                         // consecutive same-numbered elements in one pass.
                         int field = b.FieldNumber;
@@ -305,11 +275,11 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                             // Each element is read inside its own length limit. The nested
                             // ReadFieldHeader therefore returns 0 at the element's end instead of
                             // running into the parent message.
-                            var __ext = global::ProtoBuf.ProtoReader.StartSubItem(b);
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(b);
                             // Null is passed so every element is a fresh instance and no earlier
                             // element is reused.
-                            __typed_val.Add(ReadItemDetailInfoNew(null, b));
-                            global::ProtoBuf.ProtoReader.EndSubItem(__ext, b);
+                            list.Add(ReadItemDetailInfoNew(null, b));
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, b);
                         } while (b.TryReadFieldHeader(field));
                     }
                     break;
@@ -326,7 +296,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         if (a.GetType() != typeof(global::pomelo.area.dungeonGroupData)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.dungeonGroupData), a.GetType());
         // A null list writes no field 1 at all, so an absent group and an empty group look the
         // same on the wire.
-        global::System.Collections.Generic.List<global::pomelo.area.teamDungeonNewInfo> i = a.@s2c_detalinfo;
+        global::System.Collections.Generic.List<global::pomelo.area.teamDungeonNewInfo> i = a.s2c_detalinfo;
         if (i != null)
         {
             global::System.Collections.Generic.List<global::pomelo.area.teamDungeonNewInfo> j = i;
@@ -335,9 +305,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
                 // StartSubItem and EndSubItem must stay paired here, as in every other nested
                 // message. Otherwise the length prefix written for this element is wrong.
-                var __ext = global::ProtoBuf.ProtoWriter.StartSubItem(k, b);
+                var token = global::ProtoBuf.ProtoWriter.StartSubItem(k, b);
                 WriteteamDungeonNewInfo(k, b);
-                global::ProtoBuf.ProtoWriter.EndSubItem(__ext, b);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
             }
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
@@ -350,19 +320,19 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                 case 1:
                     if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.dungeonGroupData(), b);
                     {
-                        var __typed_val = a.@s2c_detalinfo;
-                        if (__typed_val == null) __typed_val = new global::System.Collections.Generic.List<global::pomelo.area.teamDungeonNewInfo>();
+                        var list = a.s2c_detalinfo;
+                        if (list == null) list = new global::System.Collections.Generic.List<global::pomelo.area.teamDungeonNewInfo>();
                         // A run of consecutive field-1 entries is read in one pass. Entries that
                         // appear later, after some other field, re-enter this case and are
                         // appended too.
                         int field = b.FieldNumber;
                         do
                         {
-                            var __ext = global::ProtoBuf.ProtoReader.StartSubItem(b);
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(b);
                             // Null is passed so each team entry is a new object and no earlier
                             // entry is reused.
-                            __typed_val.Add(ReadteamDungeonNewInfo(null, b));
-                            global::ProtoBuf.ProtoReader.EndSubItem(__ext, b);
+                            list.Add(ReadteamDungeonNewInfo(null, b));
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, b);
                         } while (b.TryReadFieldHeader(field));
                     }
                     break;
@@ -422,10 +392,10 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         if (a.GetType() != typeof(global::pomelo.area.EndEventResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.EndEventResponse), a.GetType());
         // The code is always sent, even when it is 0. The remaining counts are sent only when they
         // are non-zero.
-        int i = a.@s2c_code;
+        int i = a.s2c_code;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(i, b);
-        string j = a.@s2c_msg;
+        string j = a.s2c_msg;
         if (j == null) { }
         else if (j != "")
         {
@@ -433,19 +403,19 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteString(j, b);
         }
         // A dice_count of 0 is omitted, so on read it stays at the constructor value.
-        int k = a.@dice_count;
+        int k = a.dice_count;
         if (k != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(k, b);
         }
-        int l = a.@fix_count;
+        int l = a.fix_count;
         if (l != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(l, b);
         }
-        int m = a.@reset_count;
+        int m = a.reset_count;
         if (m != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
@@ -460,39 +430,27 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.EndEventResponse(), b);
-                    {
-                        var __typed_val = b.ReadInt32();
-                        a.@s2c_code = __typed_val;
-                    }
+                    a.s2c_code = b.ReadInt32();
                     break;
                 case 2:
                     if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.EndEventResponse(), b);
                     {
-                        var __typed_val = b.ReadString();
+                        var text = b.ReadString();
                         // A null string is not stored.
-                        if (__typed_val != null) a.@s2c_msg = __typed_val;
+                        if (text != null) a.s2c_msg = text;
                     }
                     break;
                 case 3:
                     if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.EndEventResponse(), b);
-                    {
-                        var __typed_val = b.ReadInt32();
-                        a.@dice_count = __typed_val;
-                    }
+                    a.dice_count = b.ReadInt32();
                     break;
                 case 4:
                     if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.EndEventResponse(), b);
-                    {
-                        var __typed_val = b.ReadInt32();
-                        a.@fix_count = __typed_val;
-                    }
+                    a.fix_count = b.ReadInt32();
                     break;
                 case 5:
                     if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.EndEventResponse(), b);
-                    {
-                        var __typed_val = b.ReadInt32();
-                        a.@reset_count = __typed_val;
-                    }
+                    a.reset_count = b.ReadInt32();
                     break;
                 default:
                     if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.EndEventResponse(), b);
@@ -507,7 +465,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         if (a.GetType() != typeof(global::pomelo.area.EndExploreTaskRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.EndExploreTaskRequest), a.GetType());
         // taskId has no default check, so field 1 is always sent, even for task 0. The header byte
         // is 0x08; for example, task 7 is sent as 08 07.
-        int i = a.@taskId;
+        int i = a.taskId;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(i, b);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
@@ -519,12 +477,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.EndExploreTaskRequest(), b);
-                    {
-                        var __typed_val = b.ReadInt32();
-                        // If taskId is missing from the payload, the reader leaves it at its
-                        // constructor value.
-                        a.@taskId = __typed_val;
-                    }
+                    // If taskId is missing from the payload, the reader leaves it at its
+                    // constructor value.
+                    a.taskId = b.ReadInt32();
                     break;
                 default:
                     if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.EndExploreTaskRequest(), b);
@@ -537,10 +492,10 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     private static void WriteEndExploreTaskResponse(global::pomelo.area.EndExploreTaskResponse a, global::ProtoBuf.ProtoWriter b)
     {
         if (a.GetType() != typeof(global::pomelo.area.EndExploreTaskResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.EndExploreTaskResponse), a.GetType());
-        int i = a.@s2c_code;
+        int i = a.s2c_code;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(i, b);
-        string j = a.@s2c_msg;
+        string j = a.s2c_msg;
         if (j == null) { }
         else if (j != "")
         {
@@ -548,7 +503,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteString(j, b);
         }
         // An interrupt of 0 is omitted, and the reader then leaves the field unchanged.
-        int k = a.@interrupt;
+        int k = a.interrupt;
         if (k != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
@@ -563,24 +518,18 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.EndExploreTaskResponse(), b);
-                    {
-                        var __typed_val = b.ReadInt32();
-                        a.@s2c_code = __typed_val;
-                    }
+                    a.s2c_code = b.ReadInt32();
                     break;
                 case 2:
                     if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.EndExploreTaskResponse(), b);
                     {
-                        var __typed_val = b.ReadString();
-                        if (__typed_val != null) a.@s2c_msg = __typed_val;
+                        var text = b.ReadString();
+                        if (text != null) a.s2c_msg = text;
                     }
                     break;
                 case 3:
                     if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.EndExploreTaskResponse(), b);
-                    {
-                        var __typed_val = b.ReadInt32();
-                        a.@interrupt = __typed_val;
-                    }
+                    a.interrupt = b.ReadInt32();
                     break;
                 default:
                     if (a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::pomelo.area.EndExploreTaskResponse(), b);
@@ -615,10 +564,10 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     {
         if (a.GetType() != typeof(global::pomelo.area.EndMoveResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::pomelo.area.EndMoveResponse), a.GetType());
         // The result code is always sent, even when it is 0.
-        int i = a.@s2c_code;
+        int i = a.s2c_code;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(i, b);
-        string j = a.@s2c_msg;
+        string j = a.s2c_msg;
         // A null or empty message text produces no field 2.
         if (j == null) { }
         else if (j != "")
