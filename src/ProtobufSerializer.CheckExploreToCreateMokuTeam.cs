@@ -772,11 +772,10 @@ public sealed partial class ProtobufSerializer : TypeModel {
   // apart on the wire.
   if (field_s2c_teaminfo == null){ }
   else {
-    List<global::pomelo.area.mokuMemInfo> field_s2c_teaminfo_items = field_s2c_teaminfo;
     // Each member is written as its own field 4 entry, one length-delimited sub-message per
     // element in list order; there is no packed form for messages. A null element in the list is
     // passed on to StartSubItem and WritemokuMemInfo as it is.
-    foreach (var subitem in field_s2c_teaminfo_items) {
+    foreach (var subitem in field_s2c_teaminfo) {
     ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
     // Each element gets its own token, and every Start must be closed by its End before the next
     // header is written.

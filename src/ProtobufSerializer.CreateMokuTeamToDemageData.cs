@@ -66,15 +66,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             int fieldNumber1 = reader.FieldNumber;
             do
             {
-              System.Collections.Generic.List<pomelo.area.mokuMemInfo> list = mokuMemInfoList;
               // Each member is length-prefixed. EndSubItem checks that the nested reader stopped
               // exactly at the end of that length.
               ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
               // Null is passed, so every member is a new object, even when several arrive in a
               // row.
-              pomelo.area.mokuMemInfo instance1 = ProtobufSerializer.ReadmokuMemInfo(null, reader);
+              pomelo.area.mokuMemInfo member = ProtobufSerializer.ReadmokuMemInfo(null, reader);
               ProtoBuf.ProtoReader.EndSubItem(token, reader);
-              list.Add(instance1);
+              mokuMemInfoList.Add(member);
             }
             while (reader.TryReadFieldHeader(fieldNumber1));
 
@@ -270,15 +269,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             }
             // The existing prize list is passed in, so a repeated field 6 merges into one list
             // instead of the last copy winning.
-            pomelo.item.PrizeList instance1 = instance.item_reward;
             ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(reader);
-            pomelo.item.PrizeList prizeList1 = ProtobufSerializer.ReadPrizeList(instance1, reader);
+            pomelo.item.PrizeList itemReward = ProtobufSerializer.ReadPrizeList(instance.item_reward, reader);
             ProtoBuf.ProtoReader.EndSubItem(token1, reader);
-            pomelo.item.PrizeList prizeList2 = prizeList1;
             // If the read returns null, the previous prize list is kept.
-            if (prizeList2 != null)
+            if (itemReward != null)
             {
-              instance.item_reward = prizeList2;
+              instance.item_reward = itemReward;
               continue;
             }
             continue;
@@ -288,16 +285,12 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
               instance = new pomelo.area.DailyFundInfo();
               ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            // This reuses the variable declared under case 6. Switch sections share one scope, and
-            // it is assigned here before it is used.
-            instance1 = instance.item_daily;
             ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(reader);
-            pomelo.item.PrizeList prizeList3 = ProtobufSerializer.ReadPrizeList(instance1, reader);
+            pomelo.item.PrizeList itemDaily = ProtobufSerializer.ReadPrizeList(instance.item_daily, reader);
             ProtoBuf.ProtoReader.EndSubItem(token2, reader);
-            pomelo.item.PrizeList prizeList4 = prizeList3;
-            if (prizeList4 != null)
+            if (itemDaily != null)
             {
-              instance.item_daily = prizeList4;
+              instance.item_daily = itemDaily;
               continue;
             }
             continue;
@@ -492,11 +485,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
       System.Collections.Generic.List<int> modules = instance.modules;
       if (modules != null)
       {
-        System.Collections.Generic.List<int> intList = modules;
-        foreach (int int32 in intList)
+        foreach (int module in modules)
         {
           ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-          ProtoBuf.ProtoWriter.WriteInt32(int32, writer);
+          ProtoBuf.ProtoWriter.WriteInt32(module, writer);
         }
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
@@ -543,9 +535,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
               // nothing.
               while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
               {
-                System.Collections.Generic.List<int> intList2 = intList1;
-                int int32 = reader.ReadInt32();
-                intList2.Add(int32);
+                intList1.Add(reader.ReadInt32());
               }
               ProtoBuf.ProtoReader.EndSubItem(token, reader);
             }

@@ -231,8 +231,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         global::System.Collections.Generic.List<global::pomelo.item.ItemDetailInfoNew> k = a.awardinfo;
         if (k != null)
         {
-            global::System.Collections.Generic.List<global::pomelo.item.ItemDetailInfoNew> l = k;
-            foreach (global::pomelo.item.ItemDetailInfoNew m in l)
+            foreach (global::pomelo.item.ItemDetailInfoNew m in k)
             {
                 // Each element is a separate length-prefixed field 3. The elements are not packed,
                 // so their order on the wire matches their order in the list.
@@ -299,8 +298,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         global::System.Collections.Generic.List<global::pomelo.area.teamDungeonNewInfo> i = a.s2c_detalinfo;
         if (i != null)
         {
-            global::System.Collections.Generic.List<global::pomelo.area.teamDungeonNewInfo> j = i;
-            foreach (global::pomelo.area.teamDungeonNewInfo k in j)
+            foreach (global::pomelo.area.teamDungeonNewInfo k in i)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
                 // StartSubItem and EndSubItem must stay paired here, as in every other nested

@@ -328,12 +328,11 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                         // checks and restores the outer length limit before the next outer field
                         // header is read.
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        pomelo.area.ClientInfoP clientInfoP2 = clientInfoP;
                         // The nested result is assigned only when it is non-null, so an existing
                         // clientInfo is never cleared by this branch.
-                        if (clientInfoP2 != null)
+                        if (clientInfoP != null)
                         {
-                            value.clientInfo = clientInfoP2;
+                            value.clientInfo = clientInfoP;
                         }
                         break;
                     }

@@ -247,7 +247,6 @@ public sealed partial class ProtobufSerializer : TypeModel
 									int fieldNumber = reader.FieldNumber;
 									do
 									{
-										List<pomelo.item.PrizeList> prizeTarget = list;
 										// Each PrizeList is length-prefixed. StartSubItem limits
 										// reading to that length and EndSubItem checks that it was
 										// consumed exactly, so a bad length fails here instead of
@@ -257,7 +256,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 										// PrizeList and is never merged into an earlier one.
 										pomelo.item.PrizeList prizeItem = ReadPrizeList(null, reader);
 										ProtoReader.EndSubItem(prizeToken, reader);
-										prizeTarget.Add(prizeItem);
+										list.Add(prizeItem);
 									}
 									while (reader.TryReadFieldHeader(fieldNumber));
 								}
@@ -313,13 +312,12 @@ public sealed partial class ProtobufSerializer : TypeModel
 					int fieldNumber2 = reader.FieldNumber;
 					do
 					{
-						List<pomelo.area.mokuDemageData> damageTarget = list2;
 						SubItemToken damageToken = ProtoReader.StartSubItem(reader);
 						// Each damage entry is read as its own length-delimited sub-message with a
 						// fresh instance.
 						pomelo.area.mokuDemageData damageItem = ReadmokuDemageData(null, reader);
 						ProtoReader.EndSubItem(damageToken, reader);
-						damageTarget.Add(damageItem);
+						list2.Add(damageItem);
 					}
 					while (reader.TryReadFieldHeader(fieldNumber2));
 				}
@@ -554,12 +552,11 @@ public sealed partial class ProtobufSerializer : TypeModel
 						// the same PrizeList rather than replacing it.
 						pomelo.item.PrizeList prizeList2 = ReadPrizeList(prizeList, reader);
 						ProtoReader.EndSubItem(token, reader);
-						pomelo.item.PrizeList prizeList3 = prizeList2;
 						// The member is only assigned when ReadPrizeList returns an instance, so
 						// an existing value is never overwritten with null.
-						if (prizeList3 != null)
+						if (prizeList2 != null)
 						{
-							pomelo_area_mokuFirstPassAward.items = prizeList3;
+							pomelo_area_mokuFirstPassAward.items = prizeList2;
 						}
 					}
 				}

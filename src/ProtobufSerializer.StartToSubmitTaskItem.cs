@@ -376,10 +376,9 @@ public sealed partial class ProtobufSerializer : TypeModel
                                 // the same stream merges into the first instead of replacing it.
                                 pomelo.item.PrizeList n = ReadPrizeList(m, b);
                                 ProtoBuf.ProtoReader.EndSubItem(f, b);
-                                pomelo.item.PrizeList g = n;
                                 // A null result keeps the items object already on the instance.
-                                if (g != null) {
-                                    a.items = g;
+                                if (n != null) {
+                                    a.items = n;
                                 }
                             }
                         } else {
