@@ -26,8 +26,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                             // so a new branch must do the same.
                             ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num2 = source.ReadInt32();
-                        value.s2c_code = num2;
+                        value.s2c_code = source.ReadInt32();
                         break;
                     }
                 case 2:
@@ -136,8 +135,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                         }
                         // If field 1 appears more than once in the stream, each read overwrites
                         // the last, so the final occurrence wins.
-                        int num2 = source.ReadInt32();
-                        value.s2c_code = num2;
+                        value.s2c_code = source.ReadInt32();
                         break;
                     }
                 case 2:
@@ -197,8 +195,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                             value = new pomelo.area.EnterFlagRequest();
                             ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num2 = source.ReadInt32();
-                        value.unitId = num2;
+                        value.unitId = source.ReadInt32();
                         break;
                     }
                 default:
@@ -251,8 +248,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                             value = new pomelo.area.EnterFlagResponse();
                             ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num2 = source.ReadInt32();
-                        value.s2c_code = num2;
+                        value.s2c_code = source.ReadInt32();
                         break;
                     }
                 case 2:
@@ -382,8 +378,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                             value = new pomelo.area.EnterGameResponse();
                             ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num2 = source.ReadInt32();
-                        value.s2c_code = num2;
+                        value.s2c_code = source.ReadInt32();
                         break;
                     }
                 case 2:
@@ -439,8 +434,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                             value = new pomelo.area.EnterPointsRequest();
                             ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num2 = source.ReadInt32();
-                        value.unitId = num2;
+                        value.unitId = source.ReadInt32();
                         break;
                     }
                 default:
@@ -493,8 +487,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                             value = new pomelo.area.EnterPointsResponse();
                             ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num2 = source.ReadInt32();
-                        value.s2c_code = num2;
+                        value.s2c_code = source.ReadInt32();
                         break;
                     }
                 case 2:
@@ -552,8 +545,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                             value = new pomelo.area.EnterPvPRequest();
                             ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num2 = source.ReadInt32();
-                        value.rid = num2;
+                        value.rid = source.ReadInt32();
                         break;
                     }
                 default:
@@ -602,8 +594,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                             value = new pomelo.area.EnterPvPResponse();
                             ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num2 = source.ReadInt32();
-                        value.s2c_code = num2;
+                        value.s2c_code = source.ReadInt32();
                         break;
                     }
                 case 2:
@@ -708,8 +699,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                             value = new pomelo.area.EnterSceneResponse();
                             ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num2 = source.ReadInt32();
-                        value.s2c_code = num2;
+                        value.s2c_code = source.ReadInt32();
                         break;
                     }
                 case 2:
@@ -751,8 +741,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                         }
                         // Field 4 is a plain varint. The last occurrence wins, and an absent field
                         // leaves the instance's existing value.
-                        int num2 = source.ReadInt32();
-                        value.s2c_lineIndex = num2;
+                        value.s2c_lineIndex = source.ReadInt32();
                         break;
                     }
                 default:
@@ -860,8 +849,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                             value = new pomelo.area.epicInitResponse();
                             ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num2 = source.ReadInt32();
-                        value.s2c_code = num2;
+                        value.s2c_code = source.ReadInt32();
                         break;
                     }
                 case 2:
@@ -885,8 +873,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                             value = new pomelo.area.epicInitResponse();
                             ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num2 = source.ReadInt32();
-                        value.left_times_eprc = num2;
+                        value.left_times_eprc = source.ReadInt32();
                         break;
                     }
                 case 4:
@@ -898,14 +885,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
                         }
                         // Each group is its own field 4 entry; a run of them is read in one pass and
                         // appended to the list the class creates.
-                        int num2 = source.FieldNumber;
+                        int fieldNumber = source.FieldNumber;
                         do
                         {
                             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                             value.group_data.Add(ReaddungeonGroupData(null, source));
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
                         }
-                        while (source.TryReadFieldHeader(num2));
+                        while (source.TryReadFieldHeader(fieldNumber));
                         break;
                     }
                 default:
