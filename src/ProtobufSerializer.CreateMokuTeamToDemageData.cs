@@ -113,13 +113,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
       // with only the base fields.
       if (instance.GetType() != typeof (pomelo.area.DailyFundInfo))
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (pomelo.area.DailyFundInfo), instance.GetType());
-      int num1 = instance.id;
-      if (num1 != 0)
+      int id = instance.id;
+      if (id != 0)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         // A negative value is still written as a 64-bit varint under protobuf rules. For example,
         // -1 takes 10 bytes, while 1 takes 1 byte.
-        ProtoBuf.ProtoWriter.WriteInt32(num1, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(id, writer);
       }
       string sellId = instance.sell_id;
       if (sellId != null && !(sellId == ""))
@@ -139,11 +139,11 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
         ProtoBuf.ProtoWriter.WriteString(sellPrice, writer);
       }
-      int num2 = instance.real_price;
-      if (num2 != 0)
+      int realPrice = instance.real_price;
+      if (realPrice != 0)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(realPrice, writer);
       }
       pomelo.item.PrizeList itemReward = instance.item_reward;
       // A null prize list is omitted. An empty, non-null one is still written as a field with zero
@@ -165,29 +165,29 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         ProtobufSerializer.WritePrizeList(itemDaily, writer);
         ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
-      int num3 = instance.fund_type;
-      if (num3 != 0)
+      int fundType = instance.fund_type;
+      if (fundType != 0)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(fundType, writer);
       }
-      int num4 = instance.is_buy;
-      if (num4 != 0)
+      int isBuy = instance.is_buy;
+      if (isBuy != 0)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(isBuy, writer);
       }
-      int num5 = instance.is_accept;
-      if (num5 != 0)
+      int isAccept = instance.is_accept;
+      if (isAccept != 0)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(num5, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(isAccept, writer);
       }
-      int num6 = instance.exist_time;
-      if (num6 != 0)
+      int existTime = instance.exist_time;
+      if (existTime != 0)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(num6, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(existTime, writer);
       }
       // Unknown fields kept from an earlier read go out last, after all the known fields.
       ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
@@ -220,10 +220,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
               instance = new pomelo.area.DailyFundInfo();
               ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            string str1 = reader.ReadString();
-            if (str1 != null)
+            string sellId = reader.ReadString();
+            if (sellId != null)
             {
-              instance.sell_id = str1;
+              instance.sell_id = sellId;
               continue;
             }
             continue;
@@ -233,10 +233,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
               instance = new pomelo.area.DailyFundInfo();
               ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            string str2 = reader.ReadString();
-            if (str2 != null)
+            string sellName = reader.ReadString();
+            if (sellName != null)
             {
-              instance.sell_name = str2;
+              instance.sell_name = sellName;
               continue;
             }
             continue;
@@ -246,10 +246,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
               instance = new pomelo.area.DailyFundInfo();
               ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            string str3 = reader.ReadString();
-            if (str3 != null)
+            string sellPrice = reader.ReadString();
+            if (sellPrice != null)
             {
-              instance.sell_price = str3;
+              instance.sell_price = sellPrice;
               continue;
             }
             continue;
@@ -354,9 +354,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     {
       if (instance.GetType() != typeof (pomelo.area.DeliveryTaskRequest))
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (pomelo.area.DeliveryTaskRequest), instance.GetType());
-      int num = instance.c2s_taskId;
+      int taskId = instance.c2s_taskId;
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-      ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+      ProtoBuf.ProtoWriter.WriteInt32(taskId, writer);
       ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
 
@@ -513,9 +513,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
               instance = new pomelo.area.DelModuleListPush();
               ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            System.Collections.Generic.List<int> intList1 = instance.modules;
-            if (intList1 == null)
-              intList1 = new System.Collections.Generic.List<int>();
+            System.Collections.Generic.List<int> modules = instance.modules;
+            if (modules == null)
+              modules = new System.Collections.Generic.List<int>();
             // Both encodings of a repeated int are accepted: one varint per header, or a single
             // length-delimited packed block. The packed form is taken when the wire type is
             // String.
@@ -524,7 +524,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
               int fieldNumber1 = reader.FieldNumber;
               do
               {
-                intList1.Add(reader.ReadInt32());
+                modules.Add(reader.ReadInt32());
               }
               while (reader.TryReadFieldHeader(fieldNumber1));
             }
@@ -535,7 +535,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
               // nothing.
               while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
               {
-                intList1.Add(reader.ReadInt32());
+                modules.Add(reader.ReadInt32());
               }
               ProtoBuf.ProtoReader.EndSubItem(token, reader);
             }
