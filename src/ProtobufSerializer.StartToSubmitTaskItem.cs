@@ -121,8 +121,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                     a = f;
                 }
                 // If field 1 repeats, each read overwrites the last, so the final occurrence wins.
-                int d = b.ReadInt32();
-                a.s2c_code = d;
+                a.s2c_code = b.ReadInt32();
                 continue;
             }
             // Unknown fields are stored rather than skipped, so writing this instance again sends
@@ -235,8 +234,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                     ProtoBuf.ProtoReader.NoteObject(f, b);
                     a = f;
                 }
-                int d = b.ReadInt32();
-                a.s2c_code = d;
+                a.s2c_code = b.ReadInt32();
                 continue;
             }
             if (a == null) {
@@ -287,8 +285,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 }
                 // The varint is read as int32, which matches the writer's WriteInt32 for negative
                 // values as well.
-                int d = b.ReadInt32();
-                a.step = d;
+                a.step = b.ReadInt32();
             }
         }
         if (a == null) {
@@ -346,7 +343,6 @@ public sealed partial class ProtobufSerializer : TypeModel
     {
         int c;
         while ((c = b.ReadFieldHeader()) > 0) {
-            int d;
             // Fields 1 to 5 each have their own branch. Anything else ends in the innermost branch
             // and is kept as extension data.
             if (c != 1) {
@@ -422,8 +418,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                     ProtoBuf.ProtoReader.NoteObject(h, b);
                     a = h;
                 }
-                d = b.ReadInt32();
-                a.s2c_code = d;
+                a.s2c_code = b.ReadInt32();
             }
         }
         // With no fields at all, a default instance is returned, with null strings and null items
@@ -524,8 +519,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                     ProtoBuf.ProtoReader.NoteObject(f, b);
                     a = f;
                 }
-                int d = b.ReadInt32();
-                a.s2c_code = d;
+                a.s2c_code = b.ReadInt32();
                 continue;
             }
             if (a == null) {
@@ -623,8 +617,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 }
                 // A repeated field 1 overwrites the task id, so the last one wins. The items are
                 // not affected.
-                d = b.ReadInt32();
-                a.c2s_taskId = d;
+                a.c2s_taskId = b.ReadInt32();
             }
         }
         // An empty stream yields a default instance, so callers always receive an object.
@@ -677,8 +670,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                     ProtoBuf.ProtoReader.NoteObject(f, b);
                     a = f;
                 }
-                int d = b.ReadInt32();
-                a.s2c_code = d;
+                a.s2c_code = b.ReadInt32();
                 continue;
             }
             if (a == null) {
@@ -741,8 +733,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                     ProtoBuf.ProtoReader.NoteObject(f, b);
                     a = f;
                 }
-                int d = b.ReadInt32();
-                a.rewardIndex = d;
+                a.rewardIndex = b.ReadInt32();
                 continue;
             }
             // Fields this model does not know are stored and written back on the next write.
@@ -804,8 +795,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                     a = f;
                 }
                 // The last field 1 on the wire decides the code.
-                int d = b.ReadInt32();
-                a.s2c_code = d;
+                a.s2c_code = b.ReadInt32();
                 continue;
             }
             if (a == null) {
