@@ -14,59 +14,46 @@ public sealed partial class ProtobufSerializer : TypeModel
 		}
 		// Fields go out in the order of their numbers, 1 to 15, the numbers that the reader
 		// below takes; each number is written even when it is zero.
-		int num1 = pomelo_area_mokuDungeonFinishResponse.win_type;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num1, writer);
-		foreach (pomelo.area.mokuDemageData current2 in pomelo_area_mokuDungeonFinishResponse.demage_data)
+		ProtoWriter.WriteInt32(pomelo_area_mokuDungeonFinishResponse.win_type, writer);
+		foreach (pomelo.area.mokuDemageData damage in pomelo_area_mokuDungeonFinishResponse.demage_data)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-			SubItemToken token2 = ProtoWriter.StartSubItem(current2, writer);
-			WritemokuDemageData(current2, writer);
-			ProtoWriter.EndSubItem(token2, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(damage, writer);
+			WritemokuDemageData(damage, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
-		int num2 = pomelo_area_mokuDungeonFinishResponse.add_ap;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num2, writer);
-		int num3 = pomelo_area_mokuDungeonFinishResponse.add_money;
+		ProtoWriter.WriteInt32(pomelo_area_mokuDungeonFinishResponse.add_ap, writer);
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num3, writer);
-		int num4 = pomelo_area_mokuDungeonFinishResponse.type;
+		ProtoWriter.WriteInt32(pomelo_area_mokuDungeonFinishResponse.add_money, writer);
 		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num4, writer);
-		foreach (pomelo.item.PrizeList current6 in pomelo_area_mokuDungeonFinishResponse.s2c_awardinfo)
+		ProtoWriter.WriteInt32(pomelo_area_mokuDungeonFinishResponse.type, writer);
+		foreach (pomelo.item.PrizeList prize in pomelo_area_mokuDungeonFinishResponse.s2c_awardinfo)
 		{
 			ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
-			SubItemToken token6 = ProtoWriter.StartSubItem(current6, writer);
-			WritePrizeList(current6, writer);
-			ProtoWriter.EndSubItem(token6, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(prize, writer);
+			WritePrizeList(prize, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
-		int num5 = pomelo_area_mokuDungeonFinishResponse.old_exp;
 		ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num5, writer);
-		int num6 = pomelo_area_mokuDungeonFinishResponse.cur_exp;
+		ProtoWriter.WriteInt32(pomelo_area_mokuDungeonFinishResponse.old_exp, writer);
 		ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num6, writer);
-		int num7 = pomelo_area_mokuDungeonFinishResponse.up_level;
+		ProtoWriter.WriteInt32(pomelo_area_mokuDungeonFinishResponse.cur_exp, writer);
 		ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num7, writer);
-		int num8 = pomelo_area_mokuDungeonFinishResponse.cur_level;
+		ProtoWriter.WriteInt32(pomelo_area_mokuDungeonFinishResponse.up_level, writer);
 		ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num8, writer);
-		int num9 = pomelo_area_mokuDungeonFinishResponse.add_exp;
+		ProtoWriter.WriteInt32(pomelo_area_mokuDungeonFinishResponse.cur_level, writer);
 		ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num9, writer);
-		int num10 = pomelo_area_mokuDungeonFinishResponse.best_step;
+		ProtoWriter.WriteInt32(pomelo_area_mokuDungeonFinishResponse.add_exp, writer);
 		ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num10, writer);
-		int num11 = pomelo_area_mokuDungeonFinishResponse.best_use_time;
+		ProtoWriter.WriteInt32(pomelo_area_mokuDungeonFinishResponse.best_step, writer);
 		ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num11, writer);
-		int num12 = pomelo_area_mokuDungeonFinishResponse.step;
+		ProtoWriter.WriteInt32(pomelo_area_mokuDungeonFinishResponse.best_use_time, writer);
 		ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num12, writer);
-		int num13 = pomelo_area_mokuDungeonFinishResponse.use_time;
+		ProtoWriter.WriteInt32(pomelo_area_mokuDungeonFinishResponse.step, writer);
 		ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num13, writer);
+		ProtoWriter.WriteInt32(pomelo_area_mokuDungeonFinishResponse.use_time, writer);
 		ProtoWriter.AppendExtensionData(pomelo_area_mokuDungeonFinishResponse, writer);
 	}
     private static pomelo.area.mokuDungeonFinishResponse ReadmokuDungeonFinishResponse(pomelo.area.mokuDungeonFinishResponse pomelo_area_mokuDungeonFinishResponse, ProtoReader reader)
